@@ -495,6 +495,65 @@ namespace MelreNo
                 return monDataSet; 
             }
      
+
+        /// <summary>
+        /// Comme OrdreSqlDataSet, mais les valeurs sont passées en paramètres
+        /// Exemple : OrdreSqlParametreDataSet("Select * from utilisateur where login=@login", new Dictionary<string, object> { { "@login", valeur } })
+        /// </summary>
+        public static DataSet OrdreSqlParametreDataSet(string ordresql, Dictionary<string, object> parametres)
+        {
+            DataSet monDataSet = new DataSet();
+            try
+            {
+                if (typedb == "mysql")
+                {
+                    MySqlCommand maCommande = new MySqlCommand(ordresql, mysqlcon);
+                    foreach (KeyValuePair<string, object> p in parametres) maCommande.Parameters.AddWithValue(p.Key, p.Value);
+                    MySqlDataAdapter monAdaptateur = new MySqlDataAdapter(maCommande);
+                    monAdaptateur.Fill(monDataSet, "Resultat");
+                    monAdaptateur.Dispose();
+                    maCommande.Dispose();
+                }
+
+                if (typedb == "access")
+                {
+                    OleDbCommand maCommande2 = new OleDbCommand(ordresql, accesscon);
+                    foreach (KeyValuePair<string, object> p in parametres) maCommande2.Parameters.AddWithValue(p.Key, p.Value);
+                    OleDbDataAdapter monAdaptateur2 = new OleDbDataAdapter(maCommande2);
+                    monAdaptateur2.Fill(monDataSet, "Resultat");
+                    monAdaptateur2.Dispose();
+                    maCommande2.Dispose();
+                }
+
+                if (typedb == "pgsql")
+                {
+                    NpgsqlCommand maCommande3 = new NpgsqlCommand(ordresql, pgsqlcon);
+                    foreach (KeyValuePair<string, object> p in parametres) maCommande3.Parameters.AddWithValue(p.Key, p.Value);
+                    NpgsqlDataAdapter monAdaptateur3 = new NpgsqlDataAdapter(maCommande3);
+                    monAdaptateur3.Fill(monDataSet, "Resultat");
+                    monAdaptateur3.Dispose();
+                    maCommande3.Dispose();
+                }
+
+                if (typedb == "sqlserver")
+                {
+                    SqlCommand maCommande4 = new SqlCommand(ordresql, sqlservercon);
+                    foreach (KeyValuePair<string, object> p in parametres) maCommande4.Parameters.AddWithValue(p.Key, p.Value);
+                    SqlDataAdapter monAdaptateur4 = new SqlDataAdapter(maCommande4);
+                    monAdaptateur4.Fill(monDataSet, "Resultat");
+                    monAdaptateur4.Dispose();
+                    maCommande4.Dispose();
+                }
+            }
+            catch (Exception erreur)
+            {
+                Data.AfficherMessage(erreur.Message, "err");
+                return null;
+            }
+
+            return monDataSet;
+        }
+
         
             
         /// <summary>
@@ -752,7 +811,7 @@ namespace MelreNo
                      
                         for(int p=0;p<nombre;p++)
                         {
-                            valeurs[p] = mesproprieteDeType[p].GetValue(myinstance).ToString();
+                            valeurs[p] = Convert.ToString(mesproprieteDeType[p].GetValue(myinstance), System.Globalization.CultureInfo.InvariantCulture);
                         }
                             
                         
@@ -909,7 +968,7 @@ namespace MelreNo
             for(int p=0;p<nombre;p++)
             {
                 valeurs[p,0] = mesproprieteDeType[p].Name.ToLower();
-                valeurs[p,1] = mesproprieteDeType[p].GetValue(myinstance).ToString();
+                valeurs[p,1] = Convert.ToString(mesproprieteDeType[p].GetValue(myinstance), System.Globalization.CultureInfo.InvariantCulture);
             }
             
                             String lanomdelaclasse = monInstanceDeType.Name;
@@ -1566,7 +1625,7 @@ namespace MelreNo
                                 {
                                     for (i = 0; i < monReader.FieldCount; i++)
                                     {
-                                        mesproprieteDeType[i].SetValue(myinstance, monReader[i], null);
+                                        mesproprieteDeType[i].SetValue(myinstance, Convert.ChangeType(monReader[i], mesproprieteDeType[i].PropertyType), null);
                                     }
 
                                 }

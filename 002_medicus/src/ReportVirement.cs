@@ -1,0 +1,10 @@
+// EMPTY SCREEN: placeholder until its issue writes the real screen.
+using System.Windows.Forms;
+
+namespace medicus
+{
+    public class ReportVirement : Form
+    {
+        public ReportVirement() { }
+    }
+}
