@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace medicus
 {
-    public class FormPatient : Form
+    public partial class FormPatient : Form
     {
         public FormPatient() { }
     }

@@ -1,0 +1,8 @@
+#!/usr/bin/env bash
+# Builds and starts Medicus from its output folder (PostgreSQL running, schema loaded by setup.sh).
+set -euo pipefail
+cd "$(dirname "$0")/.."
+dotnet build 002_medicus -nologo -v q
+cd 002_medicus/bin/Debug
+if [ -z "${DISPLAY:-}" ]; then lanceur="xvfb-run -a"; else lanceur=""; fi
+MONO_IOMAP=all LANG=fr_FR.UTF-8 $lanceur mono medicus.exe
