@@ -74,10 +74,10 @@ namespace medicus
 			try
 			{
 				// The report path is the current directory, then rapport, then the patient id plus
-				// .rtf; patient 42 gives <cwd>\rapport\42.rtf. It is assigned before LoadFile, so
-				// a later save still writes here even when the file did not exist yet.
+				// .rtf; patient 42 gives <cwd>\rapport\42.rtf. A patient without a report yet
+				// starts with an empty text that the first save writes here.
 				fichier_sortie = Directory.GetCurrentDirectory() + "\\rapport\\"+vidpat.ToString()+".rtf";
-				zone.LoadFile(fichier_sortie);
+				if (File.Exists(fichier_sortie)) zone.LoadFile(fichier_sortie);
 				this.Text = "Edtiteur de Texte Médical :" + fichier_sortie;
 				id_pat_mem = vidpat;
 				tem_modif = false;
@@ -98,7 +98,7 @@ namespace medicus
 			try
 			{
 				fichier_sortie = Directory.GetCurrentDirectory() + "\\rapport\\" + vidpat.ToString() + ".rtf";
-				zone.LoadFile(fichier_sortie);
+				if (File.Exists(fichier_sortie)) zone.LoadFile(fichier_sortie);
 				this.Text = "Edtiteur de Texte Médical :" + fichier_sortie;
 				id_pat_mem = vidpat;
 				id_ord_mem = vidord;
@@ -449,10 +449,11 @@ namespace medicus
 				FormFiltrePatient f = new FormFiltrePatient();
 				f.ShowDialog();
 				// The path and patient id are set before loading, so they point at the chosen
-				// patient even if the file is missing.
+				// patient; a patient without a report yet starts with an empty text.
 				fichier_sortie = Directory.GetCurrentDirectory() + "\\rapport\\" + f.Id_pat_ret.ToString() + ".rtf";
 				id_pat_mem = f.Id_pat_ret;
-				zone.LoadFile(fichier_sortie, RichTextBoxStreamType.RichText);
+				zone.Clear();
+				if (File.Exists(fichier_sortie)) zone.LoadFile(fichier_sortie, RichTextBoxStreamType.RichText);
 				this.Text = "Edtiteur de Texte Médical :" + fichier_sortie;
 			}
 			catch (Exception E)
@@ -488,7 +489,7 @@ namespace medicus
 
 			try
 			{
-				choiximprimante.ShowDialog();
+				if (choiximprimante.ShowDialog() != DialogResult.OK) return;
 				string Imprimante = choiximprimante.PrinterSettings.PrinterName;
 				Process proc = new Process();
 				proc.EnableRaisingEvents = false;
