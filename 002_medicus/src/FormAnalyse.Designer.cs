@@ -1,0 +1,236 @@
+namespace medicus
+{
+    partial class FormAnalyse
+    {
+        private System.ComponentModel.IContainer components = null;
+        private System.Windows.Forms.ToolStrip toolStrip1;
+        private System.Windows.Forms.ToolStripButton btn_enregistrer;
+        private System.Windows.Forms.ToolStripButton btn_modifier;
+        private System.Windows.Forms.ToolStripButton btn_supprimer;
+        private System.Windows.Forms.ToolStripButton btn_nouveau;
+        private System.Windows.Forms.ToolStripButton btn_fermer;
+        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.TextBox txt_id_analyse;
+        private System.Windows.Forms.TextBox txt_libelle_analyse;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.ComboBox cbo_gr_analyse;
+        private System.Windows.Forms.GroupBox groupBox2;
+        private System.Windows.Forms.DataGridView lst_analyse;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormAnalyse));
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            toolStrip1 = new System.Windows.Forms.ToolStrip();
+            btn_enregistrer = new System.Windows.Forms.ToolStripButton();
+            btn_modifier = new System.Windows.Forms.ToolStripButton();
+            btn_supprimer = new System.Windows.Forms.ToolStripButton();
+            btn_nouveau = new System.Windows.Forms.ToolStripButton();
+            btn_fermer = new System.Windows.Forms.ToolStripButton();
+            groupBox1 = new System.Windows.Forms.GroupBox();
+            label1 = new System.Windows.Forms.Label();
+            label2 = new System.Windows.Forms.Label();
+            txt_id_analyse = new System.Windows.Forms.TextBox();
+            txt_libelle_analyse = new System.Windows.Forms.TextBox();
+            label3 = new System.Windows.Forms.Label();
+            cbo_gr_analyse = new System.Windows.Forms.ComboBox();
+            groupBox2 = new System.Windows.Forms.GroupBox();
+            lst_analyse = new System.Windows.Forms.DataGridView();
+            toolStrip1.SuspendLayout();
+            groupBox1.SuspendLayout();
+            groupBox2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(lst_analyse)).BeginInit();
+            SuspendLayout();
+            // 
+            // toolStrip1
+            // 
+            toolStrip1.BackColor = System.Drawing.Color.Gray;
+            toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            btn_enregistrer,
+            btn_modifier,
+            btn_supprimer,
+            btn_nouveau,
+            btn_fermer});
+            toolStrip1.Location = new System.Drawing.Point(0, 0);
+            toolStrip1.Name = "toolStrip1";
+            toolStrip1.Size = new System.Drawing.Size(558, 55);
+            toolStrip1.TabIndex = 0;
+            // 
+            // btn_enregistrer
+            // 
+            btn_enregistrer.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            btn_enregistrer.Image = ((System.Drawing.Image)(resources.GetObject("btn_enregistrer.Image")));
+            btn_enregistrer.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            btn_enregistrer.Name = "btn_enregistrer";
+            btn_enregistrer.Size = new System.Drawing.Size(52, 52);
+            btn_enregistrer.ToolTipText = "Enregistrer";
+            btn_enregistrer.Click += new System.EventHandler(Btn_enregistrerClick);
+            // 
+            // btn_modifier
+            // 
+            btn_modifier.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            btn_modifier.Image = ((System.Drawing.Image)(resources.GetObject("btn_modifier.Image")));
+            btn_modifier.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            btn_modifier.Name = "btn_modifier";
+            btn_modifier.Size = new System.Drawing.Size(52, 52);
+            btn_modifier.ToolTipText = "Modifier";
+            btn_modifier.Click += new System.EventHandler(Btn_modifierClick);
+            // 
+            // btn_supprimer
+            // 
+            btn_supprimer.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            btn_supprimer.Image = ((System.Drawing.Image)(resources.GetObject("btn_supprimer.Image")));
+            btn_supprimer.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            btn_supprimer.Name = "btn_supprimer";
+            btn_supprimer.Size = new System.Drawing.Size(52, 52);
+            btn_supprimer.ToolTipText = "Supprimer";
+            btn_supprimer.Click += new System.EventHandler(Btn_supprimerClick);
+            // 
+            // btn_nouveau
+            // 
+            btn_nouveau.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            btn_nouveau.Image = ((System.Drawing.Image)(resources.GetObject("btn_nouveau.Image")));
+            btn_nouveau.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            btn_nouveau.Name = "btn_nouveau";
+            btn_nouveau.Size = new System.Drawing.Size(52, 52);
+            btn_nouveau.ToolTipText = "Nouveau";
+            btn_nouveau.Click += new System.EventHandler(Btn_nouveauClick);
+            // 
+            // btn_fermer
+            // 
+            btn_fermer.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            btn_fermer.Image = ((System.Drawing.Image)(resources.GetObject("btn_fermer.Image")));
+            btn_fermer.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            btn_fermer.Name = "btn_fermer";
+            btn_fermer.Size = new System.Drawing.Size(52, 52);
+            btn_fermer.ToolTipText = "Fermer";
+            btn_fermer.Click += new System.EventHandler(Btn_fermerClick);
+            // 
+            // groupBox1
+            // 
+            groupBox1.Controls.Add(label1);
+            groupBox1.Controls.Add(label2);
+            groupBox1.Controls.Add(txt_id_analyse);
+            groupBox1.Controls.Add(txt_libelle_analyse);
+            groupBox1.Controls.Add(label3);
+            groupBox1.Controls.Add(cbo_gr_analyse);
+            groupBox1.ForeColor = System.Drawing.Color.Maroon;
+            groupBox1.Location = new System.Drawing.Point(9, 61);
+            groupBox1.Name = "groupBox1";
+            groupBox1.Size = new System.Drawing.Size(539, 106);
+            groupBox1.TabIndex = 1;
+            groupBox1.TabStop = false;
+            groupBox1.Text = "Analyse";
+            // 
+            // label1
+            // 
+            label1.AutoSize = true;
+            label1.ForeColor = System.Drawing.Color.Navy;
+            label1.Location = new System.Drawing.Point(40, 24);
+            label1.Name = "label1";
+            label1.Text = "ID-Analyse";
+            // 
+            // label2
+            // 
+            label2.AutoSize = true;
+            label2.ForeColor = System.Drawing.Color.Navy;
+            label2.Location = new System.Drawing.Point(40, 50);
+            label2.Name = "label2";
+            label2.Text = "Libelle";
+            // 
+            // txt_id_analyse
+            // 
+            txt_id_analyse.Enabled = false;
+            txt_id_analyse.Location = new System.Drawing.Point(122, 21);
+            txt_id_analyse.Name = "txt_id_analyse";
+            txt_id_analyse.Size = new System.Drawing.Size(100, 20);
+            txt_id_analyse.TabIndex = 0;
+            // 
+            // txt_libelle_analyse
+            // 
+            txt_libelle_analyse.Location = new System.Drawing.Point(122, 47);
+            txt_libelle_analyse.MaxLength = 100;
+            txt_libelle_analyse.Name = "txt_libelle_analyse";
+            txt_libelle_analyse.Size = new System.Drawing.Size(404, 20);
+            txt_libelle_analyse.TabIndex = 1;
+            // 
+            // label3
+            // 
+            label3.AutoSize = true;
+            label3.ForeColor = System.Drawing.Color.Navy;
+            label3.Location = new System.Drawing.Point(40, 76);
+            label3.Name = "label3";
+            label3.Text = "Groupe";
+            // 
+            // cbo_gr_analyse
+            // 
+            cbo_gr_analyse.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            cbo_gr_analyse.Location = new System.Drawing.Point(122, 73);
+            cbo_gr_analyse.Name = "cbo_gr_analyse";
+            cbo_gr_analyse.Size = new System.Drawing.Size(250, 21);
+            cbo_gr_analyse.TabIndex = 2;
+            // 
+            // groupBox2
+            // 
+            groupBox2.Controls.Add(lst_analyse);
+            groupBox2.ForeColor = System.Drawing.Color.Maroon;
+            groupBox2.Location = new System.Drawing.Point(9, 173);
+            groupBox2.Name = "groupBox2";
+            groupBox2.Size = new System.Drawing.Size(539, 300);
+            groupBox2.TabIndex = 2;
+            groupBox2.TabStop = false;
+            groupBox2.Text = "Liste";
+            // 
+            // lst_analyse
+            // 
+            lst_analyse.AllowUserToAddRows = false;
+            lst_analyse.AllowUserToDeleteRows = false;
+            lst_analyse.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            dataGridViewCellStyle1.BackColor = System.Drawing.Color.LightYellow;
+            dataGridViewCellStyle1.Font = new System.Drawing.Font("Verdana", 8.25F);
+            dataGridViewCellStyle1.ForeColor = System.Drawing.Color.Maroon;
+            lst_analyse.DefaultCellStyle = dataGridViewCellStyle1;
+            lst_analyse.Dock = System.Windows.Forms.DockStyle.Fill;
+            lst_analyse.MultiSelect = false;
+            lst_analyse.Name = "lst_analyse";
+            lst_analyse.ReadOnly = true;
+            lst_analyse.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            lst_analyse.TabIndex = 0;
+            lst_analyse.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(Lst_analyseCellClick);
+            // 
+            // FormAnalyse
+            // 
+            AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            ClientSize = new System.Drawing.Size(558, 481);
+            ControlBox = false;
+            Controls.Add(groupBox2);
+            Controls.Add(groupBox1);
+            Controls.Add(toolStrip1);
+            Font = new System.Drawing.Font("Verdana", 8.25F);
+            Name = "FormAnalyse";
+            StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            Text = "Analyses Médicales";
+            Load += new System.EventHandler(FormAnalyseLoad);
+            toolStrip1.ResumeLayout(false);
+            toolStrip1.PerformLayout();
+            groupBox1.ResumeLayout(false);
+            groupBox1.PerformLayout();
+            groupBox2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(lst_analyse)).EndInit();
+            ResumeLayout(false);
+            PerformLayout();
+        }
+    }
+}
