@@ -460,5 +460,10 @@ INSERT INTO utilisateur VALUES (1, 'Administrateur', 'admin', 'admin', 1);
 -- Issue 7 (rendez-vous)
 
 -- Issue 8 (prestations, bordereaux, factures)
+CREATE VIEW req_prestation AS
+    SELECT pr.id_prest, pr.date_prest, pr.id_pat, p.identifiant, p.nom_prenom, pr.id_act, a.libelle_act, pr.tarif_prest,
+           pr.bus_prest, pr.doc_ref_prest, pr.pec_prest
+    FROM prestation pr JOIN patient p ON p.id_pat = pr.id_pat JOIN acte a ON a.id_act = pr.id_act
+    ORDER BY pr.date_prest DESC, pr.id_prest DESC;
 
 -- Issue 9 (contrôles, virements, reports)

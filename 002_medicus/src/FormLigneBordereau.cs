@@ -268,6 +268,7 @@ namespace medicus
 				// only the rows inserted so far.
 				Data.OrdreSqlDataSet("Delete From ligne_bordereau where id_br=" + long.Parse(txt_id_br.Text).ToString());
 				prg_barre.Value = 0;
+				prg_barre.Maximum = lst_lig_br.RowCount;
 				Ligne_bordereau Eb;
 				for (int I = 0; I < lst_lig_br.RowCount; I++)
 				{
@@ -619,8 +620,8 @@ namespace medicus
 		{
 			try
 			{
-				// The progress bar maximum follows the row count, so the one step per saved row
-				// can reach but never pass it.
+				// The progress bar maximum follows the row count shown; the save sets it again,
+				// as a click on the slip shown resets the count to 0 while the lines stay.
 				prg_barre.Maximum = int.Parse(lbl_nbr_fact.Text);
 			}
 			catch (Exception E)
@@ -648,13 +649,9 @@ namespace medicus
 						return;
 
 					}
-                    // The service date is parsed in the current culture and written back as
-                    // dd/MM/yyyy.
-                    DateTime D = DateTime.Parse(lst_prest.Rows[I].Cells[0].Value.ToString());
-
                     lst_lig_br.Rows.Add("", "",
 									lst_prest.Rows[I].Cells[1].Value.ToString(),
-                                    D.ToString("dd/MM/yyyy"),                                    
+									lst_prest.Rows[I].Cells[2].Value.ToString(),
                                     lst_prest.Rows[I].Cells[4].Value.ToString(),
 									lst_prest.Rows[I].Cells[5].Value.ToString(),
 									lst_prest.Rows[I].Cells[6].Value,
