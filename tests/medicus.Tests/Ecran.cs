@@ -75,10 +75,10 @@ namespace medicus.Tests
                     {
                         FieldInfo champ = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                         Messages.Add(champ != null ? (string)champ.GetValue(f) : f.Text);
-                        DialogResult r = Reponse;
-                        if (r == DialogResult.Yes && !f.Controls.OfType<Button>().Any(b => b.DialogResult == DialogResult.Yes))
-                            r = DialogResult.OK;
-                        f.DialogResult = r;
+                        MessageBoxButtons boutons = (MessageBoxButtons)f.GetType().GetField("msgbox_buttons", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                        bool ouiNon = boutons == MessageBoxButtons.YesNo || boutons == MessageBoxButtons.YesNoCancel;
+                        if (Reponse == DialogResult.Yes) f.DialogResult = ouiNon ? DialogResult.Yes : DialogResult.OK;
+                        else f.DialogResult = ouiNon ? DialogResult.No : DialogResult.Cancel;
                     }
                 }
                 else if (dialogues.TryGetValue(f.GetType(), out Action<Form> handler) && f.Modal && vus.Add(f))
@@ -126,6 +126,12 @@ namespace medicus.Tests
         public static DataRowCollection Lignes(string sql)
         {
             return Data.OrdreSqlDataSet(sql).Tables[0].Rows;
+        }
+
+        /// <summary>Runs a statement that returns no rows (insert, update, delete).</summary>
+        public static void Executer(string sql)
+        {
+            Data.OrdreSqlDataSet(sql);
         }
 
         public static object Valeur(string sql)
