@@ -13,8 +13,8 @@
     <fo:root>
       <fo:layout-master-set>
         <fo:simple-page-master master-name="A4" page-height="29.7cm" page-width="21cm" margin="1cm">
-          <fo:region-body margin-bottom="2cm"/>
-          <fo:region-after extent="1.5cm"/>
+          <fo:region-body margin-bottom="2.5cm"/>
+          <fo:region-after extent="2cm"/>
         </fo:simple-page-master>
       </fo:layout-master-set>
       <fo:page-sequence master-reference="A4">
@@ -72,9 +72,7 @@
             <fo:inline font-weight="bold"><xsl:value-of select="totaux/totlettre"/></fo:inline>
           </fo:block>
           <fo:table table-layout="fixed" width="100%">
-            <fo:table-column column-width="33%"/>
-            <fo:table-column column-width="34%"/>
-            <fo:table-column column-width="33%"/>
+            <fo:table-column column-width="proportional-column-width(1)" number-columns-repeated="3"/>
             <fo:table-body>
               <fo:table-row height="3cm">
                 <xsl:for-each select="cadres/*">

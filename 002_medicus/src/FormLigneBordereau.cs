@@ -109,9 +109,9 @@ namespace medicus
 				lbl_nbr_fact.Text = lbl_mt_global.Text = "0";
 				txt_id_br.Text = lst_bord.Rows[I].Cells[0].Value.ToString();
 				txt_num_br.Text = lst_bord.Rows[I].Cells[1].Value.ToString();
-				txt_date_br.Text = lst_bord.Rows[I].Cells[2].Value.ToString();
+				txt_date_br.Value = (DateTime)lst_bord.Rows[I].Cells[2].Value;
 				txt_mois_ref_br.Text = lst_bord.Rows[I].Cells[3].Value.ToString();
-				txt_date_dep_br.Text = lst_bord.Rows[I].Cells[4].Value.ToString();
+				txt_date_dep_br.Value = (DateTime)lst_bord.Rows[I].Cells[4].Value;
 				txt_code_ent.Text = lst_bord.Rows[I].Cells[5].Value.ToString();
 				txt_lib_ent.Text = lst_bord.Rows[I].Cells[6].Value.ToString();
 			}

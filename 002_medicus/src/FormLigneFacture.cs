@@ -48,9 +48,9 @@ namespace medicus
                 lbl_nbr_fact.Text = lbl_mt_global.Text = "0";
                 txt_id_fact.Text = lst_facture.Rows[r].Cells[0].Value.ToString();
                 txt_num_fact.Text = lst_facture.Rows[r].Cells[1].Value.ToString();
-                txt_date_fact.Text = lst_facture.Rows[r].Cells[2].Value.ToString();
+                txt_date_fact.Value = (DateTime)lst_facture.Rows[r].Cells[2].Value;
                 txt_mois_ref_fact.Text = lst_facture.Rows[r].Cells[3].Value.ToString();
-                txt_date_dep_fact.Text = lst_facture.Rows[r].Cells[4].Value.ToString();
+                txt_date_dep_fact.Value = (DateTime)lst_facture.Rows[r].Cells[4].Value;
                 txt_code_ent.Text = lst_facture.Rows[r].Cells[5].Value.ToString();
                 txt_lib_ent.Text = lst_facture.Rows[r].Cells[6].Value.ToString();
             

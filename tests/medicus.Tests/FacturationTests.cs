@@ -3,7 +3,6 @@ using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
-using MelreNo;
 using Xunit;
 
 namespace medicus.Tests
@@ -14,7 +13,7 @@ namespace medicus.Tests
         static void Referentiel()
         {
             Ecran.Initialiser();
-            Data.OrdreSqlDataSet("insert into groupeacte values (1, 'Actes');"
+            Ecran.Executer("insert into groupeacte values (1, 'Actes');"
                 + "insert into acte values (1, 'Consultation', 150, 1), (2, 'ECG', 200, 1);"
                 + "insert into organisme values (1, 'CNSS', 'Caisse Nationale', 'Public', '1 rue de Fès, Rabat', '');"
                 + "insert into convention values ('C1', 'Convention CNSS', 1);"
@@ -26,7 +25,7 @@ namespace medicus.Tests
         /// <summary>Services of November 2026: three with a PEC number (one at 120,5), two consultations.</summary>
         static void Prestations()
         {
-            Data.OrdreSqlDataSet("insert into prestation values"
+            Ecran.Executer("insert into prestation values"
                 + " (1, '2026-11-03', 1, 2, 180.5, '', 'FS1', 'PEC1'), (2, '2026-11-04', 2, 2, 120.5, '', 'FS2', 'PEC2'),"
                 + " (3, '2026-11-05', 1, 2, 200, '', 'FS3', 'PEC3'), (4, '2026-11-06', 1, 1, 150, '', 'FS4', '*'),"
                 + " (5, '2026-11-07', 2, 1, 150, '', 'FS5', '*'), (6, '2026-10-20', 2, 1, 150, '', 'FS6', '*')");
@@ -168,7 +167,7 @@ namespace medicus.Tests
         {
             Referentiel();
             Prestations();
-            Data.OrdreSqlDataSet("insert into bordereau values (1, 'B1', '2026-12-01', '11/2026', '2026-12-02', 1)");
+            Ecran.Executer("insert into bordereau values (1, 'B1', '2026-12-01', '11/2026', '2026-12-02', 1)");
             FormLigneBordereau f = Ecran.Ouvrir(new FormLigneBordereau());
             DataGridView lignes = (DataGridView)Ecran.Champ(f, "lst_lig_br");
             Grille(f, "lst_bord", 0, "OnCellClick");
@@ -202,7 +201,7 @@ namespace medicus.Tests
         {
             Referentiel();
             Prestations();
-            Data.OrdreSqlDataSet("update prestation set tarif_prest = 150.75 where id_prest = 5;"
+            Ecran.Executer("update prestation set tarif_prest = 150.75 where id_prest = 5;"
                 + "insert into facture values (1, 'F1', '2026-12-01', '11/2026', '2026-12-02', 1)");
             FormLigneFacture f = Ecran.Ouvrir(new FormLigneFacture());
             DataGridView lignes = (DataGridView)Ecran.Champ(f, "lst_lig_fact");
