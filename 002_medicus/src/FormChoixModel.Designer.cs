@@ -69,6 +69,8 @@ namespace medicus
             dataGridViewCellStyle1.BackColor = System.Drawing.Color.LightYellow;
             dataGridViewCellStyle1.Font = new System.Drawing.Font("Verdana", 8.25F);
             dataGridViewCellStyle1.ForeColor = System.Drawing.Color.Maroon;
+            dataGridViewCellStyle1.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             lst_modele.DefaultCellStyle = dataGridViewCellStyle1;
             lst_modele.Dock = System.Windows.Forms.DockStyle.Fill;
             lst_modele.MultiSelect = false;

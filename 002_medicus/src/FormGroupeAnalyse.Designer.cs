@@ -178,6 +178,8 @@ namespace medicus
             dataGridViewCellStyle1.BackColor = System.Drawing.Color.LightYellow;
             dataGridViewCellStyle1.Font = new System.Drawing.Font("Verdana", 8.25F);
             dataGridViewCellStyle1.ForeColor = System.Drawing.Color.Maroon;
+            dataGridViewCellStyle1.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             lst_groupe.DefaultCellStyle = dataGridViewCellStyle1;
             lst_groupe.Dock = System.Windows.Forms.DockStyle.Fill;
             lst_groupe.MultiSelect = false;

@@ -247,6 +247,8 @@ namespace medicus
             dataGridViewCellStyle1.BackColor = System.Drawing.Color.LightYellow;
             dataGridViewCellStyle1.Font = new System.Drawing.Font("Verdana", 8.25F);
             dataGridViewCellStyle1.ForeColor = System.Drawing.Color.Maroon;
+            dataGridViewCellStyle1.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             lst_ligne.DefaultCellStyle = dataGridViewCellStyle1;
             lst_ligne.Dock = System.Windows.Forms.DockStyle.Fill;
             lst_ligne.MultiSelect = false;

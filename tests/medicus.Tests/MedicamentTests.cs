@@ -56,7 +56,8 @@ namespace medicus.Tests
             Assert.Equal("Antalgiques", Grille(f, "lst_med").Rows[2].Cells[3].Value);
             Assert.Equal(2L, Ecran.Valeur("select count(*) from medicament where id_type_med=2"));
 
-            Ecran.Saisir(f, "txt_id_fam_med", "2");
+            Ecran.QuandOuvert<FormFamilleMedicament>(p => { ClicLigne(p, "lst_famille", 1); p.Close(); });
+            Ecran.Cliquer(f, "btn_rech_valeur");
             Ecran.Cliquer(f, "btn_filtre1");
             Assert.Equal(2, Grille(f, "lst_med").RowCount);
             Ecran.Saisir(f, "txt_lib_med", "Do%");
