@@ -355,7 +355,7 @@ namespace medicus
             // txt_code_ent
             // 
             txt_code_ent.DisplayMember = "libelle_ent";
-            txt_code_ent.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            txt_code_ent.DropDownStyle = ComboBoxStyle.DropDownList;
             txt_code_ent.ValueMember = "code_ent";
             txt_code_ent.Location = new Point(500, 103);
             txt_code_ent.Name = "txt_code_ent";
