@@ -1,0 +1,247 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using MelreNo;
+using Xunit;
+
+namespace medicus.Tests
+{
+    /// <summary>The patient's dossier: ordonnance, exams, certificates, the editor, mail and audio.</summary>
+    public class DossierTests
+    {
+        /// <summary>Reloads the database with two patients, and empties rapport/ and model/.</summary>
+        static void Preparer()
+        {
+            Ecran.Initialiser();
+            foreach (string dossier in new[] { "rapport", "model" })
+                foreach (string fichier in Directory.GetFiles(dossier).Where(x => !x.EndsWith(".gitkeep")))
+                    File.Delete(fichier);
+            Sql("insert into entite values (1, 'CNAM', ''); insert into patient (id_pat, identifiant, nom_prenom, ville, code_ent)"
+                + " values (1, 'P001', 'BEN SALAH Ali', 'Tunis', 1), (2, 'P002', 'TRABELSI Sami', 'Sfax', 1)");
+        }
+
+        static void Sql(string sql)
+        {
+            Data.OrdreSqlDataSet(sql);
+        }
+
+        /// <summary>Clicks the grid row whose column col holds valeur.</summary>
+        static void ClicLigne(Form f, string grille, int col, string valeur)
+        {
+            DataGridView g = (DataGridView)Ecran.Champ(f, grille);
+            DataGridViewRow r = g.Rows.Cast<DataGridViewRow>().First(x => x.Cells[col].Value.ToString() == valeur);
+            g.CurrentCell = r.Cells[col];
+            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(g, new object[] { new DataGridViewCellEventArgs(col, r.Index) });
+            Application.DoEvents();
+        }
+
+        /// <summary>FormPatient with patient id selected in its grid.</summary>
+        static FormPatient Patient(string id)
+        {
+            FormPatient f = Ecran.Ouvrir(new FormPatient());
+            ClicLigne(f, "lst_patient", 0, id);
+            return f;
+        }
+
+        /// <summary>Runs a dialog's handler from the dialog's own loop, where message boxes get answered.</summary>
+        static Action<T> Ensuite<T>(Action<T> handler) where T : Form
+        {
+            return f => f.BeginInvoke((Action)(() => handler(f)));
+        }
+
+        static string Texte(FormEditeurMedical ed)
+        {
+            return ((RichTextBox)Ecran.Champ(ed, "zone")).Text;
+        }
+
+        [Fact]
+        public void OrdonnanceDuModeleAvecSesMedicamentsDansLEditeur()
+        {
+            Preparer();
+            Sql("insert into medicament values ('M1', 'Doliprane', 0), ('M2', 'Aspirine', 0)");
+            Sql("insert into modele_ord values (1, 'Grippe'); insert into ligne_mod_ord values (1, 'M1', '3 fois par jour', 1), (2, 'M2', 'le soir', 1)");
+            FormPatient f = Patient("1");
+            string texte = null;
+            Ecran.QuandOuvert<FormChoixModel>(c => ClicLigne(c, "lst_modele", 1, "Grippe"));
+            Ecran.QuandOuvert(Ensuite<FormEditeurMedical>(ed =>
+            {
+                Ecran.Cliquer(ed, "médicamentsPrescritsToolStripMenuItem");
+                texte = Texte(ed);
+                ed.Close();
+            }));
+            Ecran.Cliquer(f, "btn_ordonnance");
+            Assert.Contains("Ordonnance N° :1", texte);
+            Assert.Contains("1/ Doliprane : 3 fois par jour", texte);
+            Assert.Contains("2/ Aspirine : le soir", texte);
+            Assert.Equal("Grippe", Ecran.Valeur("select mention_ord from ordonnance where id_ord=1 and id_pat=1 and date_ord=current_date"));
+            Assert.Equal(2L, Ecran.Valeur("select count(*) from prescription where id_ord=1"));
+            Assert.Equal(2L, Ecran.Valeur("select compteur_table from compteur where id_compteur=17"));
+            Assert.Equal(3L, Ecran.Valeur("select compteur_table from compteur where id_compteur=19"));
+            f.Close();
+        }
+
+        [Fact]
+        public void SansModeleChoisiNiOrdonnanceNiEditeur()
+        {
+            Preparer();
+            FormPatient f = Patient("1");
+            bool editeur = false;
+            Ecran.QuandOuvert<FormChoixModel>(c => c.Close());
+            Ecran.QuandOuvert<FormEditeurMedical>(ed => { editeur = true; ed.Close(); });
+            Ecran.Cliquer(f, "btn_ordonnance");
+            Assert.False(editeur);
+            Assert.Equal(0L, Ecran.Valeur("select count(*) from ordonnance"));
+            f.Close();
+        }
+
+        [Fact]
+        public void ExamenBiologiqueDuModeleEtSonResultatDansLeCompteRendu()
+        {
+            Preparer();
+            Sql("insert into analyse_med values (1, 'Glycémie', 0), (2, 'Cholestérol', 0)");
+            Sql("insert into modele_bio values (1, 'Bilan'); insert into ligne_mod_bio values (1, 1, 1), (2, 2, 1)");
+            FormPatient f = Patient("1");
+            string texte = null;
+            Ecran.QuandOuvert<FormChoixModel>(c => ClicLigne(c, "lst_modele", 1, "Bilan"));
+            Ecran.QuandOuvert<FormResultatExamen>(r => { Ecran.Saisir(r, "txt_resultat", "Glycémie normale"); Ecran.Cliquer(r, "btn_enregistrer"); });
+            Ecran.QuandOuvert(Ensuite<FormEditeurMedical>(ed =>
+            {
+                Ecran.Cliquer(ed, "compteRenduAnalyseToolStripMenuItem");
+                texte = Texte(ed);
+                ed.Close();
+            }));
+            Ecran.Cliquer(f, "btn_examen_bio");
+            Assert.Contains("Examen Biologique N° :1", texte);
+            Assert.Contains("1/ Glycémie", texte);
+            Assert.Contains("2/ Cholestérol", texte);
+            Assert.Contains("Résultat de l'Examen :Glycémie normale", texte);
+            Assert.Equal(2L, Ecran.Valeur("select count(*) from ligne_examen_bio where id_ex_bio=1"));
+            Assert.Equal(2L, Ecran.Valeur("select compteur_table from compteur where id_compteur=22"));
+            Assert.Equal(3L, Ecran.Valeur("select compteur_table from compteur where id_compteur=23"));
+            f.Close();
+        }
+
+        [Fact]
+        public void ExamenRadiologiqueDeDeuxRadiosEtSonResultatDansLeCompteRendu()
+        {
+            Preparer();
+            Sql("insert into radio values (1, 'Radio du thorax'), (2, 'Radio du genou')");
+            FormPatient f = Patient("2");
+            string texte = null;
+            int choix = 0;
+            // Two radios picked, then the third FormRadio is closed without a choice.
+            Ecran.QuandOuvert<FormRadio>(r => { if (++choix <= 2) ClicLigne(r, "lst_radio", 0, choix.ToString()); r.Close(); });
+            Ecran.QuandOuvert<FormResultatExamen>(r => { Ecran.Saisir(r, "txt_resultat", "RAS"); Ecran.Cliquer(r, "btn_enregistrer"); });
+            Ecran.QuandOuvert(Ensuite<FormEditeurMedical>(ed =>
+            {
+                Ecran.Cliquer(ed, "compteRenduExamenRadiologiqueToolStripMenuItem");
+                texte = Texte(ed);
+                ed.Close();
+            }));
+            Ecran.Cliquer(f, "btn_examen_rad");
+            Assert.Equal("Voulez vous ajouter un autre examen radiologique ?", Ecran.Messages[0]);
+            Assert.Contains("Examen Radiologique N° :1", texte);
+            Assert.Contains("1/ Radio du thorax", texte);
+            Assert.Contains("2/ Radio du genou", texte);
+            Assert.Contains("Résultat de l'Examen :RAS", texte);
+            Assert.Equal(1L, Ecran.Valeur("select count(*) from examen_rad where id_pat=2"));
+            Assert.Equal(3L, Ecran.Valeur("select compteur_table from compteur where id_compteur=25"));
+            f.Close();
+        }
+
+        [Fact]
+        public void CertificatDuPatientAvecLeNumeroDuCompteur()
+        {
+            Preparer();
+            FormPatient f = Patient("1");
+            Ecran.QuandOuvert(Ensuite<FormCertificat>(c =>
+            {
+                Assert.Equal("1", ((TextBox)Ecran.Champ(c, "txt_id_cert")).Text);
+                Assert.Equal("BEN SALAH Ali", ((TextBox)Ecran.Champ(c, "txt_nom_pat")).Text);
+                Assert.Equal(DateTime.Today.ToString("dd/MM/yyyy"), ((TextBox)Ecran.Champ(c, "txt_date_cert")).Text);
+                Ecran.Saisir(c, "txt_debut_cert", "14/12/2026");
+                Ecran.Saisir(c, "txt_fin_cert", "17/12/2026");
+                Ecran.Saisir(c, "txt_mention_cert", "Repos");
+                Ecran.Cliquer(c, "btn_enregistrer");
+                c.Close();
+            }));
+            Ecran.Cliquer(f, "btn_certificat");
+            Assert.Equal("Données ajoutées avec succès", Ecran.Messages[0]);
+            Assert.Equal("Repos", Ecran.Valeur("select mention_cert from certificat where id_cert=1 and id_pat=1 and fin_cert='2026-12-17'"));
+            Assert.Equal(2L, Ecran.Valeur("select compteur_table from compteur where id_compteur=26"));
+            // Closed without saving: the number stays free.
+            Ecran.QuandOuvert<FormCertificat>(c => c.Close());
+            Ecran.Cliquer(f, "btn_certificat");
+            Assert.Equal(2L, Ecran.Valeur("select compteur_table from compteur where id_compteur=26"));
+            f.Close();
+        }
+
+        [Fact]
+        public void CertificatModifieImprimeEtSupprimeApresConfirmation()
+        {
+            Preparer();
+            Sql("insert into certificat values (1, '2026-12-13', '2026-12-14', '2026-12-17', 'Repos', 1)");
+            FormCertificat c = Ecran.Ouvrir(new FormCertificat("2", "1", "BEN SALAH Ali", "13/12/2026"));
+            ClicLigne(c, "lst_cert", 0, "1");
+            Assert.Equal("3", ((TextBox)Ecran.Champ(c, "txt_nb_jour")).Text);
+            Ecran.Saisir(c, "txt_mention_cert", "Repos strict");
+            Ecran.Cliquer(c, "btn_modifier");
+            Assert.Equal("Données modifiées avec succès", Ecran.Messages[0]);
+            Assert.Equal("Repos strict", Ecran.Valeur("select mention_cert from certificat where id_cert=1"));
+
+            File.Delete("impression/certificat.pdf");
+            Ecran.Cliquer(c, "btn_imprimer");
+            Assert.True(File.Exists("impression/certificat.pdf"));
+            string pdf = Process.Start(new ProcessStartInfo("pdftotext", "impression/certificat.pdf -") { UseShellExecute = false, RedirectStandardOutput = true }).StandardOutput.ReadToEnd();
+            Assert.Contains("CERTIFICAT MEDICAL", pdf);
+            Assert.Contains("de 3 jour(s)", pdf);
+            Assert.Contains("Observation :Repos strict", pdf);
+
+            Ecran.Reponse = DialogResult.No;
+            Ecran.Cliquer(c, "btn_supprimer");
+            Assert.Equal(1L, Ecran.Valeur("select count(*) from certificat"));
+            Ecran.Reponse = DialogResult.Yes;
+            Ecran.Cliquer(c, "btn_supprimer");
+            Assert.Equal("Données supprimées avec succès", Ecran.Messages.Last());
+            Assert.Equal(0L, Ecran.Valeur("select count(*) from certificat"));
+            c.Close();
+        }
+
+        [Fact]
+        public void CompteRenduEnregistrePuisRouvertParOuvrirDossier()
+        {
+            Preparer();
+            FormPatient f = Patient("1");
+            // Patient 1 has no report yet: the editor still knows the patient.
+            Ecran.QuandOuvert(Ensuite<FormEditeurMedical>(ed =>
+            {
+                Ecran.Cliquer(ed, "informationsDuPatientToolStripMenuItem");
+                Ecran.Cliquer(ed, "informationsProfessionnelDeSantéToolStripMenuItem");
+                Ecran.Cliquer(ed, "btn_enregistrer");
+                ed.Close();
+            }));
+            Ecran.Cliquer(f, "btn_compte_rendu");
+            f.Close();
+            Assert.Equal(new[] { "Rapport enregistré avec succès" }, Ecran.Messages);
+
+            FormEditeurMedical e = Ecran.Ouvrir(new FormEditeurMedical());
+            Ecran.QuandOuvert<FormFiltrePatient>(p => ClicLigne(p, "lst_patient", 0, "1"));
+            Ecran.Cliquer(e, "btn_liste_valeur");
+            Assert.Contains("Nom et Prénom :BEN SALAH Ali", Texte(e));
+            Assert.Contains("Dr Praticien", Texte(e));
+            // Patient 2 has no report: its dossier opens empty, and saving it leaves patient 1's text alone.
+            Ecran.QuandOuvert<FormFiltrePatient>(p => ClicLigne(p, "lst_patient", 0, "2"));
+            Ecran.Cliquer(e, "btn_liste_valeur");
+            Assert.Equal("", Texte(e));
+            Ecran.Cliquer(e, "btn_enregistrer");
+            Assert.DoesNotContain("BEN SALAH", File.ReadAllText("rapport/2.rtf"));
+            Assert.Equal(2, Ecran.Messages.Count);
+            e.Close();
+        }
+    }
+}
