@@ -159,11 +159,10 @@ namespace medicus.Tests
         {
             Preparer();
             FormPatient f = Patient("1");
+            string champs = null;
             Ecran.QuandOuvert(Ensuite<FormCertificat>(c =>
             {
-                Assert.Equal("1", ((TextBox)Ecran.Champ(c, "txt_id_cert")).Text);
-                Assert.Equal("BEN SALAH Ali", ((TextBox)Ecran.Champ(c, "txt_nom_pat")).Text);
-                Assert.Equal(DateTime.Today.ToString("dd/MM/yyyy"), ((TextBox)Ecran.Champ(c, "txt_date_cert")).Text);
+                champs = string.Join(" ", new[] { "txt_id_cert", "txt_nom_pat", "txt_date_cert" }.Select(n => ((TextBox)Ecran.Champ(c, n)).Text));
                 Ecran.Saisir(c, "txt_debut_cert", "14/12/2026");
                 Ecran.Saisir(c, "txt_fin_cert", "17/12/2026");
                 Ecran.Saisir(c, "txt_mention_cert", "Repos");
@@ -171,11 +170,12 @@ namespace medicus.Tests
                 c.Close();
             }));
             Ecran.Cliquer(f, "btn_certificat");
+            Assert.Equal("1 BEN SALAH Ali " + DateTime.Today.ToString("dd/MM/yyyy"), champs);
             Assert.Equal("Données ajoutées avec succès", Ecran.Messages[0]);
             Assert.Equal("Repos", Ecran.Valeur("select mention_cert from certificat where id_cert=1 and id_pat=1 and fin_cert='2026-12-17'"));
             Assert.Equal(2L, Ecran.Valeur("select compteur_table from compteur where id_compteur=26"));
             // Closed without saving: the number stays free.
-            Ecran.QuandOuvert<FormCertificat>(c => c.Close());
+            Ecran.QuandOuvert(Ensuite<FormCertificat>(c => c.Close()));
             Ecran.Cliquer(f, "btn_certificat");
             Assert.Equal(2L, Ecran.Valeur("select compteur_table from compteur where id_compteur=26"));
             f.Close();
