@@ -330,7 +330,7 @@ CREATE VIEW req_ligne_examen_rad AS
 
 CREATE VIEW req_repartition_patient AS
     SELECT p.id_pat, p.identifiant, p.nom_prenom, p.statut, e.libelle_ent
-    FROM patient p JOIN entite e ON e.code_ent = p.code_ent;
+    FROM patient p LEFT JOIN entite e ON e.code_ent = p.code_ent;
 
 CREATE VIEW req_grp_patient_entite AS
     SELECT e.code_ent, e.libelle_ent, count(p.id_pat) AS nb_patient, e.code_conv, c.libelle_conv
@@ -462,3 +462,40 @@ INSERT INTO utilisateur VALUES (1, 'Administrateur', 'admin', 'admin', 1);
 -- Issue 8 (prestations, bordereaux, factures)
 
 -- Issue 9 (contrôles, virements, reports)
+
+-- Lines of bordereaux and consultation invoices, with the organisme that settles them (FormVirement)
+CREATE VIEW req_ligne_virement AS
+    SELECT 'Bordereau' AS type_ligne, l.num_fact, b.num_br AS num_doc, l.identifiant, l.nom, l.montant, l.paye,
+           l.montant_reg, l.id_op, c.code_org
+    FROM ligne_bordereau l JOIN bordereau b ON b.id_br = l.id_br JOIN entite e ON e.code_ent = b.code_ent
+         JOIN convention c ON c.code_conv = e.code_conv
+    UNION ALL
+    SELECT 'Facture', l.num_fact, f.num_fact, l.identifiant, l.nom, l.montant, l.paye, l.montant_reg, l.id_op, c.code_org
+    FROM ligne_facture l JOIN facture f ON f.id_fact = l.id_fact JOIN entite e ON e.code_ent = f.code_ent
+         JOIN convention c ON c.code_conv = e.code_conv;
+
+-- Transfers and the lines they settle (ReportVirement)
+CREATE VIEW req_etat_virement AS
+    SELECT v.date_op, v.ref_op, o.nom_org_abreg, v.montant_op, l.num_fact, l.nom, l.montant, l.montant_reg
+    FROM virement v JOIN organisme o ON o.code_org = v.code_org LEFT JOIN req_ligne_virement l ON l.id_op = v.id_op;
+
+-- Services produced, billed to the insurers and settled, per month ('MM/YYYY') and entité (ReportProduction)
+CREATE VIEW req_production AS
+    SELECT x.mois, coalesce(e.libelle_ent, '') AS libelle_ent, sum(x.nb_prest) AS nb_prest, sum(x.mt_produit) AS mt_produit,
+           sum(x.mt_facture) AS mt_facture, sum(x.mt_recu) AS mt_recu
+    FROM (SELECT to_char(pr.date_prest, 'MM/YYYY') AS mois, p.code_ent, count(*)::integer AS nb_prest,
+                 sum(pr.tarif_prest) AS mt_produit, 0::real AS mt_facture, 0::real AS mt_recu
+          FROM prestation pr JOIN patient p ON p.id_pat = pr.id_pat GROUP BY 1, 2
+          UNION ALL
+          SELECT b.mois_ref_br, b.code_ent, 0, 0, sum(l.montant), sum(l.montant_reg)
+          FROM ligne_bordereau l JOIN bordereau b ON b.id_br = l.id_br GROUP BY 1, 2
+          UNION ALL
+          SELECT f.mois_ref_fact, f.code_ent, 0, 0, sum(l.montant), sum(l.montant_reg)
+          FROM ligne_facture l JOIN facture f ON f.id_fact = l.id_fact GROUP BY 1, 2) x
+         LEFT JOIN entite e ON e.code_ent = x.code_ent
+    GROUP BY x.mois, x.code_ent, e.libelle_ent;
+
+-- Services with the public invoice that bills them (FormFacturePublique)
+CREATE VIEW req_prestation_pub AS
+    SELECT pr.id_prest, pr.date_prest, a.libelle_act, pr.tarif_prest, l.id_ligne, l.num_fact, pr.id_pat
+    FROM prestation pr LEFT JOIN acte a ON a.id_act = pr.id_act LEFT JOIN ligne_facture_pub l ON l.id_prest = pr.id_prest;
