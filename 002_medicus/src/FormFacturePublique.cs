@@ -233,7 +233,7 @@ namespace medicus
                 imagebas.Attributes.Append(att);
                 Noeud(Noeud(root, "titres", ""), "titre", "Facture N° " + txt_num_fact.Text);
                 XmlNode references = Noeud(root, "references", "");
-                DataRow ps = Data.OrdreSqlDataSet("select nom_rs_ps, nature_ps, specialite_pra from ps, praticien where id_ps=1 and id_pra=1").Tables[0].Rows[0];
+                DataRow ps = Data.OrdreSqlDataSet("select nom_rs_ps, nature_ps, specialite_pra from ps, praticien where ps.id_ps=1 and id_pra=1").Tables[0].Rows[0];
                 Noeud(references, "refps", ps["nom_rs_ps"].ToString());
                 Noeud(references, "specps", ps["nature_ps"] + " : " + ps["specialite_pra"]);
                 Noeud(references, "refclient", txt_nom_pat.Text);

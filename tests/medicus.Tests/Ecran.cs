@@ -76,7 +76,7 @@ namespace medicus.Tests
                         FieldInfo champ = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                         Messages.Add(champ != null ? (string)champ.GetValue(f) : f.Text);
                         DialogResult r = Reponse;
-                        if (r == DialogResult.Yes && !f.Controls.OfType<Button>().Any(b => b.DialogResult == DialogResult.Yes))
+                        if (r == DialogResult.Yes && !f.Controls.OfType<Button>().Any(b => b.DialogResult == DialogResult.Yes || b.Text == "Yes"))
                             r = DialogResult.OK;
                         f.DialogResult = r;
                     }
