@@ -81,7 +81,6 @@ namespace medicus
             btn_enregistrer.DisplayStyle = ToolStripItemDisplayStyle.Image;
             btn_enregistrer.Image = ((Image)(resources.GetObject("btn_enregistrer.Image")));
             btn_enregistrer.ImageScaling = ToolStripItemImageScaling.None;
-            btn_enregistrer.ImageTransparentColor = Color.Magenta;
             btn_enregistrer.Name = "btn_enregistrer";
             btn_enregistrer.Size = new Size(52, 52);
             btn_enregistrer.ToolTipText = "Enregistrer";
@@ -90,7 +89,6 @@ namespace medicus
             btn_fermer.DisplayStyle = ToolStripItemDisplayStyle.Image;
             btn_fermer.Image = ((Image)(resources.GetObject("btn_fermer.Image")));
             btn_fermer.ImageScaling = ToolStripItemImageScaling.None;
-            btn_fermer.ImageTransparentColor = Color.Magenta;
             btn_fermer.Name = "btn_fermer";
             btn_fermer.Size = new Size(52, 52);
             btn_fermer.ToolTipText = "Fermer";
@@ -113,7 +111,6 @@ namespace medicus
             lst_bord.AllowUserToAddRows = false;
             lst_bord.AllowUserToDeleteRows = false;
             lst_bord.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-            lst_bord.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             lst_bord.DefaultCellStyle = dataGridViewCellStyle1;
             lst_bord.Dock = DockStyle.Fill;
             lst_bord.MultiSelect = false;
@@ -234,7 +231,6 @@ namespace medicus
             lst_lig_br.AllowUserToAddRows = false;
             lst_lig_br.AllowUserToDeleteRows = false;
             lst_lig_br.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-            lst_lig_br.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             lst_lig_br.DefaultCellStyle = dataGridViewCellStyle1;
             lst_lig_br.Dock = DockStyle.Fill;
             lst_lig_br.MultiSelect = false;

@@ -90,7 +90,6 @@ namespace medicus
             btn_enregistrer.DisplayStyle = ToolStripItemDisplayStyle.Image;
             btn_enregistrer.Image = ((Image)(resources.GetObject("btn_enregistrer.Image")));
             btn_enregistrer.ImageScaling = ToolStripItemImageScaling.None;
-            btn_enregistrer.ImageTransparentColor = Color.Magenta;
             btn_enregistrer.Name = "btn_enregistrer";
             btn_enregistrer.Size = new Size(52, 52);
             btn_enregistrer.ToolTipText = "Enregistrer";
@@ -99,7 +98,6 @@ namespace medicus
             btn_supprimer.DisplayStyle = ToolStripItemDisplayStyle.Image;
             btn_supprimer.Image = ((Image)(resources.GetObject("btn_supprimer.Image")));
             btn_supprimer.ImageScaling = ToolStripItemImageScaling.None;
-            btn_supprimer.ImageTransparentColor = Color.Magenta;
             btn_supprimer.Name = "btn_supprimer";
             btn_supprimer.Size = new Size(52, 52);
             btn_supprimer.ToolTipText = "Supprimer";
@@ -108,7 +106,6 @@ namespace medicus
             btn_nouveau.DisplayStyle = ToolStripItemDisplayStyle.Image;
             btn_nouveau.Image = ((Image)(resources.GetObject("btn_nouveau.Image")));
             btn_nouveau.ImageScaling = ToolStripItemImageScaling.None;
-            btn_nouveau.ImageTransparentColor = Color.Magenta;
             btn_nouveau.Name = "btn_nouveau";
             btn_nouveau.Size = new Size(52, 52);
             btn_nouveau.ToolTipText = "Nouveau";
@@ -117,7 +114,6 @@ namespace medicus
             btn_imprimer.DisplayStyle = ToolStripItemDisplayStyle.Image;
             btn_imprimer.Image = ((Image)(resources.GetObject("btn_imprimer.Image")));
             btn_imprimer.ImageScaling = ToolStripItemImageScaling.None;
-            btn_imprimer.ImageTransparentColor = Color.Magenta;
             btn_imprimer.Name = "btn_imprimer";
             btn_imprimer.Size = new Size(52, 52);
             btn_imprimer.ToolTipText = "Imprimer la facture";
@@ -126,7 +122,6 @@ namespace medicus
             btn_fermer.DisplayStyle = ToolStripItemDisplayStyle.Image;
             btn_fermer.Image = ((Image)(resources.GetObject("btn_fermer.Image")));
             btn_fermer.ImageScaling = ToolStripItemImageScaling.None;
-            btn_fermer.ImageTransparentColor = Color.Magenta;
             btn_fermer.Name = "btn_fermer";
             btn_fermer.Size = new Size(52, 52);
             btn_fermer.ToolTipText = "Fermer";
@@ -218,7 +213,6 @@ namespace medicus
             lst_facture.AllowUserToAddRows = false;
             lst_facture.AllowUserToDeleteRows = false;
             lst_facture.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-            lst_facture.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             lst_facture.DefaultCellStyle = dataGridViewCellStyle1;
             lst_facture.Dock = DockStyle.Fill;
             lst_facture.MultiSelect = false;
@@ -240,7 +234,6 @@ namespace medicus
             lst_prest.AllowUserToAddRows = false;
             lst_prest.AllowUserToDeleteRows = false;
             lst_prest.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-            lst_prest.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             lst_prest.DefaultCellStyle = dataGridViewCellStyle1;
             lst_prest.Dock = DockStyle.Fill;
             lst_prest.MultiSelect = false;
@@ -262,7 +255,6 @@ namespace medicus
             lst_ligne.AllowUserToAddRows = false;
             lst_ligne.AllowUserToDeleteRows = false;
             lst_ligne.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-            lst_ligne.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             lst_ligne.DefaultCellStyle = dataGridViewCellStyle1;
             lst_ligne.Dock = DockStyle.Fill;
             lst_ligne.MultiSelect = false;

@@ -88,7 +88,6 @@ namespace medicus
             btn_enregistrer.DisplayStyle = ToolStripItemDisplayStyle.Image;
             btn_enregistrer.Image = ((Image)(resources.GetObject("btn_enregistrer.Image")));
             btn_enregistrer.ImageScaling = ToolStripItemImageScaling.None;
-            btn_enregistrer.ImageTransparentColor = Color.Magenta;
             btn_enregistrer.Name = "btn_enregistrer";
             btn_enregistrer.Size = new Size(52, 52);
             btn_enregistrer.ToolTipText = "Enregistrer";
@@ -97,7 +96,6 @@ namespace medicus
             btn_modifier.DisplayStyle = ToolStripItemDisplayStyle.Image;
             btn_modifier.Image = ((Image)(resources.GetObject("btn_modifier.Image")));
             btn_modifier.ImageScaling = ToolStripItemImageScaling.None;
-            btn_modifier.ImageTransparentColor = Color.Magenta;
             btn_modifier.Name = "btn_modifier";
             btn_modifier.Size = new Size(52, 52);
             btn_modifier.ToolTipText = "Modifier";
@@ -106,7 +104,6 @@ namespace medicus
             btn_supprimer.DisplayStyle = ToolStripItemDisplayStyle.Image;
             btn_supprimer.Image = ((Image)(resources.GetObject("btn_supprimer.Image")));
             btn_supprimer.ImageScaling = ToolStripItemImageScaling.None;
-            btn_supprimer.ImageTransparentColor = Color.Magenta;
             btn_supprimer.Name = "btn_supprimer";
             btn_supprimer.Size = new Size(52, 52);
             btn_supprimer.ToolTipText = "Supprimer";
@@ -115,7 +112,6 @@ namespace medicus
             btn_nouveau.DisplayStyle = ToolStripItemDisplayStyle.Image;
             btn_nouveau.Image = ((Image)(resources.GetObject("btn_nouveau.Image")));
             btn_nouveau.ImageScaling = ToolStripItemImageScaling.None;
-            btn_nouveau.ImageTransparentColor = Color.Magenta;
             btn_nouveau.Name = "btn_nouveau";
             btn_nouveau.Size = new Size(52, 52);
             btn_nouveau.ToolTipText = "Nouveau";
@@ -124,7 +120,6 @@ namespace medicus
             btn_fermer.DisplayStyle = ToolStripItemDisplayStyle.Image;
             btn_fermer.Image = ((Image)(resources.GetObject("btn_fermer.Image")));
             btn_fermer.ImageScaling = ToolStripItemImageScaling.None;
-            btn_fermer.ImageTransparentColor = Color.Magenta;
             btn_fermer.Name = "btn_fermer";
             btn_fermer.Size = new Size(52, 52);
             btn_fermer.ToolTipText = "Fermer";
@@ -228,7 +223,6 @@ namespace medicus
             lst_virement.AllowUserToAddRows = false;
             lst_virement.AllowUserToDeleteRows = false;
             lst_virement.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-            lst_virement.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             lst_virement.DefaultCellStyle = dataGridViewCellStyle1;
             lst_virement.Dock = DockStyle.Fill;
             lst_virement.MultiSelect = false;
@@ -250,7 +244,6 @@ namespace medicus
             lst_ligne.AllowUserToAddRows = false;
             lst_ligne.AllowUserToDeleteRows = false;
             lst_ligne.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-            lst_ligne.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             lst_ligne.DefaultCellStyle = dataGridViewCellStyle1;
             lst_ligne.Dock = DockStyle.Fill;
             lst_ligne.MultiSelect = false;

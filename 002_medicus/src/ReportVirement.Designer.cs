@@ -111,7 +111,6 @@ namespace medicus
             lst_res_filtre.AllowUserToAddRows = false;
             lst_res_filtre.AllowUserToDeleteRows = false;
             lst_res_filtre.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-            lst_res_filtre.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             lst_res_filtre.DefaultCellStyle = dataGridViewCellStyle1;
             lst_res_filtre.Dock = DockStyle.Fill;
             lst_res_filtre.MultiSelect = false;
