@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using System.Reflection;
 using System.Windows.Forms;
 using MelreNo;
@@ -25,6 +26,14 @@ insert into ligne_bordereau values ('1-B01', 1, 'FS1', 'PEC1', 'ID1', 'ALAMI AHM
                                    ('2-B01', 2, 'FS2', 'PEC2', 'ID1', 'ALAMI AHMED', 150.5, 1, 'N', 0, 0);
 insert into facture values (1, 'F01', '2026-11-30', '11/2026', '2026-12-01', 1);
 insert into ligne_facture values ('1-F01', 1, 'FS3', '2026-11-15', 'ID1', 'ALAMI AHMED', 200, 1, 'N', 0, 0);");
+        }
+
+        /// <summary>The text of a printed PDF.</summary>
+        public static string Texte(string pdf)
+        {
+            ProcessStartInfo info = new ProcessStartInfo("pdftotext", "-enc UTF-8 -layout " + pdf + " -") { UseShellExecute = false, RedirectStandardOutput = true, StandardOutputEncoding = System.Text.Encoding.UTF8 };
+            using (Process p = Process.Start(info))
+                return p.StandardOutput.ReadToEnd();
         }
 
         /// <summary>Clicks (or double-clicks) row r of the grid named name.</summary>
@@ -186,6 +195,10 @@ insert into ligne_facture values ('1-F01', 1, 'FS3', '2026-11-15', 'ID1', 'ALAMI
             System.IO.File.Delete("impression/facture.pdf");
             Ecran.Cliquer(f, "btn_imprimer");
             Assert.True(System.IO.File.Exists("impression/facture.pdf"), string.Join(" | ", Ecran.Messages));
+            string pdf = Facturation.Texte("impression/facture.pdf");
+            Assert.Contains("BENNANI SARA", pdf);
+            Assert.Contains("Echographie", pdf);
+            Assert.Contains("cinq cent cinquante Dirhams et cinquante Centimes", pdf);
             Assert.Contains("Total : 550,5", ((Control)Ecran.Champ(f, "lbl_total")).Text);
             f.Close();
         }

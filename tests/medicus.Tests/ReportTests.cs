@@ -1,4 +1,3 @@
-using System.Diagnostics;
 using System.IO;
 using System.Windows.Forms;
 using MelreNo;
@@ -14,9 +13,7 @@ namespace medicus.Tests
             File.Delete("impression/report.pdf");
             Ecran.Cliquer(f, "btn_imprimer");
             Assert.True(File.Exists("impression/report.pdf"), string.Join(" | ", Ecran.Messages));
-            ProcessStartInfo info = new ProcessStartInfo("pdftotext", "-enc UTF-8 -layout impression/report.pdf -") { UseShellExecute = false, RedirectStandardOutput = true, StandardOutputEncoding = System.Text.Encoding.UTF8 };
-            using (Process p = Process.Start(info))
-                return p.StandardOutput.ReadToEnd();
+            return Facturation.Texte("impression/report.pdf");
         }
 
         static string Etat(Form f)
