@@ -264,7 +264,11 @@ namespace medicus
                 xslt.Transform("exportPDF.xml", "exportPDF.fo");
                 string fich = Directory.GetCurrentDirectory() + @"\impression\facture.pdf";
                 FonetDriver.Make().Render("exportPDF.fo", fich);
-                Process.Start(fich);
+                Process process = new Process();
+                process.StartInfo.FileName = fich;
+                // Mono's shell execute does not pass a document on to xdg-open ("Access denied"): call it directly.
+                if (Environment.OSVersion.Platform == PlatformID.Unix) { process.StartInfo.Arguments = "\"" + fich.Replace('\\', '/') + "\""; process.StartInfo.FileName = "xdg-open"; }
+                process.Start();
             }
             catch (Exception ex)
             {

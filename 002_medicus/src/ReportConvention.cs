@@ -153,6 +153,8 @@ namespace medicus
 				// associated with its file type.
 				Process po = new Process();
 				po.StartInfo.FileName = file;
+				// Mono's shell execute does not pass a document on to xdg-open ("Access denied"): call it directly.
+				if (Environment.OSVersion.Platform == PlatformID.Unix) { po.StartInfo.Arguments = "\"" + file.Replace('\\', '/') + "\""; po.StartInfo.FileName = "xdg-open"; }
 				po.Start();
 				lbl_attente.Visible=false;
 			}

@@ -226,11 +226,10 @@ namespace medicus
                 fonetDriver.Render("exportPDF.fo", text);
                 // A document path as FileName makes the shell open the PDF with the application
                 // associated with the file type.
-                new Process {
-                    StartInfo = {
-                        FileName = text
-                    }
-                }.Start();
+                Process process = new Process { StartInfo = { FileName = text } };
+                // Mono's shell execute does not pass a document on to xdg-open ("Access denied"): call it directly.
+                if (Environment.OSVersion.Platform == PlatformID.Unix) { process.StartInfo.Arguments = "\"" + text.Replace('\\', '/') + "\""; process.StartInfo.FileName = "xdg-open"; }
+                process.Start();
                 this.lbl_attente.Visible = false;
             } catch (Exception exception)
             {

@@ -195,6 +195,7 @@ insert into ligne_facture values ('1-F01', 1, 'FS3', '2026-11-15', 'ID1', 'ALAMI
             System.IO.File.Delete("impression/facture.pdf");
             Ecran.Cliquer(f, "btn_imprimer");
             Assert.True(System.IO.File.Exists("impression/facture.pdf"), string.Join(" | ", Ecran.Messages));
+            Assert.DoesNotContain("Access denied", Ecran.Messages);
             string pdf = Facturation.Texte("impression/facture.pdf");
             Assert.Contains("BENNANI SARA", pdf);
             Assert.Contains("Echographie", pdf);

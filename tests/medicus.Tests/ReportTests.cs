@@ -13,6 +13,7 @@ namespace medicus.Tests
             File.Delete("impression/report.pdf");
             Ecran.Cliquer(f, "btn_imprimer");
             Assert.True(File.Exists("impression/report.pdf"), string.Join(" | ", Ecran.Messages));
+            Assert.DoesNotContain("Access denied", Ecran.Messages);
             return Facturation.Texte("impression/report.pdf");
         }
 
