@@ -1,10 +1,23 @@
-// EMPTY SCREEN: placeholder until its issue writes the real screen.
+using System;
 using System.Windows.Forms;
+using MelreNo;
 
 namespace medicus
 {
-    public class Formapropos : Form
+    /// <summary>
+    /// "A propos de ...": the program's name and its data layer.
+    /// </summary>
+    public partial class Formapropos : Form
     {
-        public Formapropos() { }
+        public Formapropos()
+        {
+            InitializeComponent();
+            lbl_donnees.Text = "Couche d'accès aux données : " + typeof(Data).FullName;
+        }
+
+        void Btn_fermerClick(object sender, EventArgs e)
+        {
+            Close();
+        }
     }
 }
