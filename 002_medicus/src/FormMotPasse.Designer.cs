@@ -56,7 +56,6 @@ namespace medicus
             toolStrip1.Location = new Point(0, 0);
             toolStrip1.Name = "toolStrip1";
             toolStrip1.Size = new Size(558, 55);
-            toolStrip1.TabIndex = 0;
             // 
             // btn_enregistrer
             // 
@@ -93,7 +92,6 @@ namespace medicus
             groupBox1.Name = "groupBox1";
             groupBox1.Size = new Size(539, 140);
             groupBox1.TabIndex = 1;
-            groupBox1.TabStop = false;
             groupBox1.Text = "Mot de passe";
             // 
             // label1

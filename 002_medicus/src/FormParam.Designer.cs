@@ -31,6 +31,7 @@ namespace medicus
         private void InitializeComponent()
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(FormParam));
+            DataGridViewCellStyle dataGridViewCellStyle1 = new DataGridViewCellStyle();
             toolStrip1 = new ToolStrip();
             btn_enregistrer = new ToolStripButton();
             btn_fermer = new ToolStripButton();
@@ -54,7 +55,6 @@ namespace medicus
             toolStrip1.Location = new Point(0, 0);
             toolStrip1.Name = "toolStrip1";
             toolStrip1.Size = new Size(558, 55);
-            toolStrip1.TabIndex = 0;
             // 
             // btn_enregistrer
             // 
@@ -85,7 +85,6 @@ namespace medicus
             groupBox1.Name = "groupBox1";
             groupBox1.Size = new Size(539, 60);
             groupBox1.TabIndex = 1;
-            groupBox1.TabStop = false;
             groupBox1.Text = "Médecin (MEDECIN)";
             // 
             // label1
@@ -111,7 +110,6 @@ namespace medicus
             groupBox2.Name = "groupBox2";
             groupBox2.Size = new Size(539, 240);
             groupBox2.TabIndex = 2;
-            groupBox2.TabStop = false;
             groupBox2.Text = "Autres paramètres";
             // 
             // lst_param
@@ -120,6 +118,12 @@ namespace medicus
             lst_param.AllowUserToDeleteRows = false;
             lst_param.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             lst_param.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            dataGridViewCellStyle1.BackColor = Color.LightYellow;
+            dataGridViewCellStyle1.Font = new Font("Verdana", 8.25F);
+            dataGridViewCellStyle1.ForeColor = Color.Maroon;
+            dataGridViewCellStyle1.SelectionBackColor = SystemColors.Highlight;
+            dataGridViewCellStyle1.SelectionForeColor = SystemColors.HighlightText;
+            lst_param.DefaultCellStyle = dataGridViewCellStyle1;
             lst_param.Dock = DockStyle.Fill;
             lst_param.MultiSelect = false;
             lst_param.Name = "lst_param";

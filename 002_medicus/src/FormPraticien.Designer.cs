@@ -44,6 +44,7 @@ namespace medicus
         private void InitializeComponent()
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(FormPraticien));
+            DataGridViewCellStyle dataGridViewCellStyle1 = new DataGridViewCellStyle();
             toolStrip1 = new ToolStrip();
             btn_enregistrer = new ToolStripButton();
             btn_modifier = new ToolStripButton();
@@ -80,7 +81,6 @@ namespace medicus
             toolStrip1.Location = new Point(0, 0);
             toolStrip1.Name = "toolStrip1";
             toolStrip1.Size = new Size(558, 55);
-            toolStrip1.TabIndex = 0;
             // 
             // btn_enregistrer
             // 
@@ -153,7 +153,6 @@ namespace medicus
             groupBox1.Name = "groupBox1";
             groupBox1.Size = new Size(539, 222);
             groupBox1.TabIndex = 1;
-            groupBox1.TabStop = false;
             groupBox1.Text = "Praticien";
             // 
             // label1
@@ -264,7 +263,6 @@ namespace medicus
             groupBox2.Name = "groupBox2";
             groupBox2.Size = new Size(539, 220);
             groupBox2.TabIndex = 2;
-            groupBox2.TabStop = false;
             groupBox2.Text = "Liste";
             // 
             // lst_praticien
@@ -273,6 +271,12 @@ namespace medicus
             lst_praticien.AllowUserToDeleteRows = false;
             lst_praticien.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             lst_praticien.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            dataGridViewCellStyle1.BackColor = Color.LightYellow;
+            dataGridViewCellStyle1.Font = new Font("Verdana", 8.25F);
+            dataGridViewCellStyle1.ForeColor = Color.Maroon;
+            dataGridViewCellStyle1.SelectionBackColor = SystemColors.Highlight;
+            dataGridViewCellStyle1.SelectionForeColor = SystemColors.HighlightText;
+            lst_praticien.DefaultCellStyle = dataGridViewCellStyle1;
             lst_praticien.Dock = DockStyle.Fill;
             lst_praticien.MultiSelect = false;
             lst_praticien.Name = "lst_praticien";

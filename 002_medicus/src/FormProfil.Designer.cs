@@ -36,6 +36,7 @@ namespace medicus
         private void InitializeComponent()
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(FormProfil));
+            DataGridViewCellStyle dataGridViewCellStyle1 = new DataGridViewCellStyle();
             toolStrip1 = new ToolStrip();
             btn_enregistrer = new ToolStripButton();
             btn_modifier = new ToolStripButton();
@@ -64,7 +65,6 @@ namespace medicus
             toolStrip1.Location = new Point(0, 0);
             toolStrip1.Name = "toolStrip1";
             toolStrip1.Size = new Size(558, 55);
-            toolStrip1.TabIndex = 0;
             // 
             // btn_enregistrer
             // 
@@ -129,7 +129,6 @@ namespace medicus
             groupBox1.Name = "groupBox1";
             groupBox1.Size = new Size(539, 307);
             groupBox1.TabIndex = 1;
-            groupBox1.TabStop = false;
             groupBox1.Text = "Profil";
             // 
             // label1
@@ -184,7 +183,6 @@ namespace medicus
             groupBox2.Name = "groupBox2";
             groupBox2.Size = new Size(539, 180);
             groupBox2.TabIndex = 2;
-            groupBox2.TabStop = false;
             groupBox2.Text = "Liste";
             // 
             // lst_profil
@@ -193,6 +191,12 @@ namespace medicus
             lst_profil.AllowUserToDeleteRows = false;
             lst_profil.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             lst_profil.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            dataGridViewCellStyle1.BackColor = Color.LightYellow;
+            dataGridViewCellStyle1.Font = new Font("Verdana", 8.25F);
+            dataGridViewCellStyle1.ForeColor = Color.Maroon;
+            dataGridViewCellStyle1.SelectionBackColor = SystemColors.Highlight;
+            dataGridViewCellStyle1.SelectionForeColor = SystemColors.HighlightText;
+            lst_profil.DefaultCellStyle = dataGridViewCellStyle1;
             lst_profil.Dock = DockStyle.Fill;
             lst_profil.MultiSelect = false;
             lst_profil.Name = "lst_profil";

@@ -68,7 +68,6 @@ namespace medicus
             toolStrip1.Location = new Point(0, 0);
             toolStrip1.Name = "toolStrip1";
             toolStrip1.Size = new Size(558, 55);
-            toolStrip1.TabIndex = 0;
             // 
             // btn_modifier
             // 
@@ -111,7 +110,6 @@ namespace medicus
             groupBox1.Name = "groupBox1";
             groupBox1.Size = new Size(539, 221);
             groupBox1.TabIndex = 1;
-            groupBox1.TabStop = false;
             groupBox1.Text = "Cabinet";
             // 
             // label1

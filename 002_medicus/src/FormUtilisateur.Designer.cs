@@ -40,6 +40,7 @@ namespace medicus
         private void InitializeComponent()
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(FormUtilisateur));
+            DataGridViewCellStyle dataGridViewCellStyle1 = new DataGridViewCellStyle();
             toolStrip1 = new ToolStrip();
             btn_enregistrer = new ToolStripButton();
             btn_modifier = new ToolStripButton();
@@ -72,7 +73,6 @@ namespace medicus
             toolStrip1.Location = new Point(0, 0);
             toolStrip1.Name = "toolStrip1";
             toolStrip1.Size = new Size(558, 55);
-            toolStrip1.TabIndex = 0;
             // 
             // btn_enregistrer
             // 
@@ -141,7 +141,6 @@ namespace medicus
             groupBox1.Name = "groupBox1";
             groupBox1.Size = new Size(539, 168);
             groupBox1.TabIndex = 1;
-            groupBox1.TabStop = false;
             groupBox1.Text = "Utilisateur";
             // 
             // label1
@@ -225,7 +224,6 @@ namespace medicus
             groupBox2.Name = "groupBox2";
             groupBox2.Size = new Size(539, 220);
             groupBox2.TabIndex = 2;
-            groupBox2.TabStop = false;
             groupBox2.Text = "Liste";
             // 
             // lst_utilisateur
@@ -234,6 +232,12 @@ namespace medicus
             lst_utilisateur.AllowUserToDeleteRows = false;
             lst_utilisateur.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             lst_utilisateur.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            dataGridViewCellStyle1.BackColor = Color.LightYellow;
+            dataGridViewCellStyle1.Font = new Font("Verdana", 8.25F);
+            dataGridViewCellStyle1.ForeColor = Color.Maroon;
+            dataGridViewCellStyle1.SelectionBackColor = SystemColors.Highlight;
+            dataGridViewCellStyle1.SelectionForeColor = SystemColors.HighlightText;
+            lst_utilisateur.DefaultCellStyle = dataGridViewCellStyle1;
             lst_utilisateur.Dock = DockStyle.Fill;
             lst_utilisateur.MultiSelect = false;
             lst_utilisateur.Name = "lst_utilisateur";

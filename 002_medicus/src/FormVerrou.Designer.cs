@@ -49,7 +49,6 @@ namespace medicus
             groupBox1.Name = "groupBox1";
             groupBox1.Size = new Size(390, 118);
             groupBox1.TabIndex = 1;
-            groupBox1.TabStop = false;
             groupBox1.Text = "Ecran verrouillé : saisissez un login et son mot de passe";
             // 
             // label1

@@ -51,7 +51,7 @@ namespace medicus.Tests
         public void ChangerLeMedecinEtUnParametreDansLeFichier()
         {
             Ecran.Initialiser();
-            Ecran.Lignes("insert into praticien values (2, 'Dr Alami', '', '', '', '', 1) returning id_pra");
+            Ecran.Executer("insert into praticien values (2, 'Dr Alami', '', '', '', '', 1)");
             string avant = File.ReadAllText("parametre.xml");
             try
             {

@@ -57,7 +57,6 @@ namespace medicus.Tests
                 Ecran.Saisir(c, "txt_login", "admin");
                 Ecran.Saisir(c, "txt_mot_passe", "admin");
                 Ecran.Cliquer(c, "btn_valider");
-                c.Close();
             });
             Ecran.Cliquer(m, "sm_connexion");
             Assert.False(((ToolStripMenuItem)Ecran.Champ(m, "sm_radiologie")).Enabled);
@@ -72,11 +71,10 @@ namespace medicus.Tests
             FormProfil f = Ecran.Ouvrir(new FormProfil());
             Ligne(f, "lst_profil", 0);
             Ecran.Reponse = DialogResult.No;
-            //Ecran.Cliquer(f, "btn_supprimer");
+            Ecran.Cliquer(f, "btn_supprimer");
             Assert.Equal(1L, Ecran.Valeur("select count(*) from profil"));
             Ecran.Reponse = DialogResult.Yes;
             Ecran.Cliquer(f, "btn_supprimer");
-            System.Console.WriteLine("DBG " + Ecran.Valeur("select count(*) from profil") + " " + ((Control)Ecran.Champ(f, "txt_id_profil")).Text + " " + string.Join("/", Ecran.Messages));
             Assert.Contains("Données supprimées avec succès", Ecran.Messages);
             Assert.Equal(0L, Ecran.Valeur("select count(*) from profil"));
             Assert.Equal(0L, Ecran.Valeur("select count(*) from profil_tache"));
@@ -87,7 +85,7 @@ namespace medicus.Tests
         public void EnregistrerUnUtilisateurAvecLeProfilChoisi()
         {
             Ecran.Initialiser();
-            Ecran.Lignes("insert into profil values (2, 'Secrétariat') returning id_profil");
+            Ecran.Executer("insert into profil values (2, 'Secrétariat')");
             FormUtilisateur f = Ecran.Ouvrir(new FormUtilisateur());
             Ecran.Saisir(f, "txt_nom_user", "Amina Secrétaire");
             Ecran.Saisir(f, "txt_login", "amina");
