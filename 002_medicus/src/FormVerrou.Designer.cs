@@ -104,7 +104,6 @@ namespace medicus
             FormBorderStyle = FormBorderStyle.None;
             ShowInTaskbar = false;
             TopMost = true;
-            WindowState = FormWindowState.Maximized;
             FormClosing += new FormClosingEventHandler(FormVerrouFormClosing);
             groupBox1.ResumeLayout(false);
             groupBox1.PerformLayout();

@@ -15,6 +15,8 @@ namespace medicus
         public FormVerrou()
         {
             InitializeComponent();
+            // Covers the whole screen (WindowState Maximized does nothing without a window manager).
+            Bounds = Screen.PrimaryScreen.Bounds;
         }
 
         void Btn_deverrouillerClick(object sender, EventArgs e)
