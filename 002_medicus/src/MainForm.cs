@@ -626,6 +626,8 @@ namespace medicus {
                     FileName = "https://docs.example/medicus/guide_medicus.pdf",
                     UseShellExecute = true
                 };
+                // Mono's shell execute does not pass a URL on to xdg-open ("Cannot find the specified file"): call it directly.
+                if (Environment.OSVersion.Platform == PlatformID.Unix) { psi.Arguments = psi.FileName; psi.FileName = "xdg-open"; }
                 System.Diagnostics.Process.Start(psi);
             }
             catch (Exception err) {

@@ -82,5 +82,15 @@ namespace medicus.Tests
             Assert.Equal("Couche d'accès aux données : MelreNo.Data", ((Control)Ecran.Champ(f, "lbl_donnees")).Text);
             f.Close();
         }
+
+        [Fact]
+        public void LeGuideDUtilisationSOuvreSansErreur()
+        {
+            Ecran.Initialiser();
+            MainForm m = Ecran.Ouvrir(new MainForm());
+            Ecran.Cliquer(m, "sm_aide");
+            Assert.Empty(Ecran.Messages);
+            m.Close();
+        }
     }
 }
