@@ -158,12 +158,12 @@ namespace medicus
             AutoScaleDimensions = new SizeF(6F, 13F);
             AutoScaleMode = AutoScaleMode.Font;
             ClientSize = new Size(558, 209);
+            ControlBox = false;
             Controls.Add(toolStrip1);
             Controls.Add(groupBox1);
             Name = "FormMotPasse";
             StartPosition = FormStartPosition.CenterScreen;
             Text = "Changement de Mot de Passe";
-            ControlBox = false;
             toolStrip1.ResumeLayout(false);
             toolStrip1.PerformLayout();
             groupBox1.ResumeLayout(false);

@@ -147,13 +147,13 @@ namespace medicus
             AutoScaleDimensions = new SizeF(6F, 13F);
             AutoScaleMode = AutoScaleMode.Font;
             ClientSize = new Size(558, 375);
+            ControlBox = false;
             Controls.Add(toolStrip1);
             Controls.Add(groupBox1);
             Controls.Add(groupBox2);
             Name = "FormParam";
             StartPosition = FormStartPosition.CenterScreen;
             Text = "Paramètres Système";
-            ControlBox = false;
             Load += new EventHandler(FormParamLoad);
             toolStrip1.ResumeLayout(false);
             toolStrip1.PerformLayout();

@@ -290,13 +290,13 @@ namespace medicus
             AutoScaleDimensions = new SizeF(6F, 13F);
             AutoScaleMode = AutoScaleMode.Font;
             ClientSize = new Size(558, 517);
+            ControlBox = false;
             Controls.Add(toolStrip1);
             Controls.Add(groupBox1);
             Controls.Add(groupBox2);
             Name = "FormPraticien";
             StartPosition = FormStartPosition.CenterScreen;
             Text = "Praticien";
-            ControlBox = false;
             Load += new EventHandler(FormPraticienLoad);
             toolStrip1.ResumeLayout(false);
             toolStrip1.PerformLayout();

@@ -210,13 +210,13 @@ namespace medicus
             AutoScaleDimensions = new SizeF(6F, 13F);
             AutoScaleMode = AutoScaleMode.Font;
             ClientSize = new Size(558, 562);
+            ControlBox = false;
             Controls.Add(toolStrip1);
             Controls.Add(groupBox1);
             Controls.Add(groupBox2);
             Name = "FormProfil";
             StartPosition = FormStartPosition.CenterScreen;
             Text = "Gestion des Profils";
-            ControlBox = false;
             Load += new EventHandler(FormProfilLoad);
             toolStrip1.ResumeLayout(false);
             toolStrip1.PerformLayout();

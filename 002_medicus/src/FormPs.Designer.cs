@@ -216,12 +216,12 @@ namespace medicus
             AutoScaleDimensions = new SizeF(6F, 13F);
             AutoScaleMode = AutoScaleMode.Font;
             ClientSize = new Size(558, 290);
+            ControlBox = false;
             Controls.Add(toolStrip1);
             Controls.Add(groupBox1);
             Name = "FormPs";
             StartPosition = FormStartPosition.CenterScreen;
             Text = "Information et Coordonnées";
-            ControlBox = false;
             Load += new EventHandler(FormPsLoad);
             toolStrip1.ResumeLayout(false);
             toolStrip1.PerformLayout();

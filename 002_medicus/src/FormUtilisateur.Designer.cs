@@ -251,13 +251,13 @@ namespace medicus
             AutoScaleDimensions = new SizeF(6F, 13F);
             AutoScaleMode = AutoScaleMode.Font;
             ClientSize = new Size(558, 463);
+            ControlBox = false;
             Controls.Add(toolStrip1);
             Controls.Add(groupBox1);
             Controls.Add(groupBox2);
             Name = "FormUtilisateur";
             StartPosition = FormStartPosition.CenterScreen;
             Text = "Gestion des Utilisateurs";
-            ControlBox = false;
             Load += new EventHandler(FormUtilisateurLoad);
             toolStrip1.ResumeLayout(false);
             toolStrip1.PerformLayout();

@@ -91,18 +91,18 @@ namespace medicus
             // 
             // FormVerrou
             // 
+            AcceptButton = btn_deverrouiller;
             AutoScaleDimensions = new SizeF(6F, 13F);
             AutoScaleMode = AutoScaleMode.Font;
+            BackColor = Color.Gray;
             ClientSize = new Size(800, 600);
+            ControlBox = false;
             Controls.Add(groupBox1);
+            FormBorderStyle = FormBorderStyle.None;
             Name = "FormVerrou";
+            ShowInTaskbar = false;
             StartPosition = FormStartPosition.CenterScreen;
             Text = "Ecran de Veille";
-            AcceptButton = btn_deverrouiller;
-            BackColor = Color.Gray;
-            ControlBox = false;
-            FormBorderStyle = FormBorderStyle.None;
-            ShowInTaskbar = false;
             TopMost = true;
             FormClosing += new FormClosingEventHandler(FormVerrouFormClosing);
             groupBox1.ResumeLayout(false);
