@@ -28,6 +28,8 @@ namespace medicus {
                 this.m_prestation.Visible = false;
                 this.m_outils.Visible = false;
                 this.m_reporting.Visible = false;
+                // The lock checks a user in the database: offered only while connected (the profile enables it at login).
+                this.sm_ecran_veille.Enabled = false;
             }
             catch (Exception err) {
 
@@ -102,8 +104,8 @@ namespace medicus {
             }
         }
         /// <summary>
-        /// Reverses the login. The top menus are hidden again and only the two connection items are
-        /// reset. The Enabled flags the last profile left on every other sub-item stay as they
+        /// Reverses the login. The top menus are hidden again and only the two connection items and
+        /// the screen lock are reset. The Enabled flags the last profile left on every other sub-item stay as they
         /// were, so a disabled Programme item remains disabled after logout.
         /// </summary>
         private void Sm_deconnexionClick(object sender, System.EventArgs e) {
@@ -117,6 +119,7 @@ namespace medicus {
                 this.m_prestation.Visible = false;
                 this.m_outils.Visible = false;
                 this.m_reporting.Visible = false;
+                this.sm_ecran_veille.Enabled = false;
                 this.Text = "MEDICUS : Logiciel de Gestion de Cabinet Médical";
             }
             catch (Exception err) {

@@ -152,5 +152,25 @@ namespace medicus.Tests
             Ecran.Cliquer(f, "btn_deverrouiller");
             Assert.False(f.Visible);
         }
+
+        [Fact]
+        public void LEcranDeVeilleNEstOffertQuEnEtantConnecte()
+        {
+            Ecran.Initialiser();
+            MainForm m = Ecran.Ouvrir(new MainForm());
+            ToolStripMenuItem veille = (ToolStripMenuItem)Ecran.Champ(m, "sm_ecran_veille");
+            Assert.False(veille.Enabled);
+            Ecran.QuandOuvert<FormConnexion>(c =>
+            {
+                Ecran.Saisir(c, "txt_login", "admin");
+                Ecran.Saisir(c, "txt_mot_passe", "admin");
+                Ecran.Cliquer(c, "btn_valider");
+            });
+            Ecran.Cliquer(m, "sm_connexion");
+            Assert.True(veille.Enabled);
+            Ecran.Cliquer(m, "sm_deconnexion");
+            Assert.False(veille.Enabled);
+            m.Close();
+        }
     }
 }
