@@ -353,6 +353,8 @@ namespace medicus
 			
 				System.Diagnostics.Process myprocess =new System.Diagnostics.Process();
 				myprocess.StartInfo.FileName=mypath;
+				// Mono's shell execute does not pass a document on to xdg-open ("Access denied"): call it directly.
+				if (Environment.OSVersion.Platform == PlatformID.Unix) { myprocess.StartInfo.Arguments="\""+mypath.Replace('\\','/')+"\""; myprocess.StartInfo.FileName="xdg-open"; }
 				myprocess.Start();
 				
 			}

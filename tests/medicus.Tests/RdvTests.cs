@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
@@ -79,6 +80,26 @@ namespace medicus.Tests
         }
 
         [Fact]
+        public void ListeDeValeursTrouveLePatientParSonIdentifiant()
+        {
+            FormRdv f = JourneeGeneree();
+            Ecran.Executer("insert into patient (id_pat, identifiant, nom_prenom) values (8, 'P008', 'Abidi Sami')");
+            Ecran.QuandOuvert<FormFiltrePatient>(p =>
+            {
+                DataGridView g = (DataGridView)Ecran.Champ(p, "lst_patient");
+                g.CurrentCell = g.Rows[0].Cells[0];
+                typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(g, new object[] { new DataGridViewCellEventArgs(0, 0) });
+            });
+            Ecran.Saisir(f, "txt_identif", "P007");
+            Ecran.Cliquer(f, "btn_liste_valeur");
+            Assert.Equal("7", ((Control)Ecran.Champ(f, "txt_id_pat")).Text);
+            Assert.Equal("Ben Ali Salah", ((Control)Ecran.Champ(f, "txt_nom")).Text);
+            Assert.Equal("0600000007", ((Control)Ecran.Champ(f, "txt_tel")).Text);
+            f.Close();
+        }
+
+        [Fact]
         public void AttribuerPuisLibererUnCreneau()
         {
             FormRdv f = JourneeGeneree();
@@ -120,7 +141,7 @@ namespace medicus.Tests
             Reserver(f);
             File.Delete("impression/rdv.pdf");
             Ecran.Cliquer(f, "btn_imp_prest");
-            Assert.Equal("Fichier XML généré avec succès", Ecran.Messages[0]);
+            Assert.Equal(new[] { "Fichier XML généré avec succès" }, Ecran.Messages);
             XmlDocument xml = new XmlDocument();
             xml.Load("exportPDF.xml");
             Assert.Equal("7 Ben Ali Salah", xml.SelectSingleNode("/document/ligne[1]/mypat").InnerText);
