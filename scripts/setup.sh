@@ -3,7 +3,7 @@
 # PostgreSQL, creates the role and the database named in parametre.xml and loads the schema.
 set -euo pipefail
 cd "$(dirname "$0")/.."
-paquets="mono-devel xvfb xauth postgresql-15 fop socat python3-aiosmtpd xdg-utils imagemagick poppler-utils"
+paquets="mono-devel xvfb xauth postgresql-15 fop socat python3-aiosmtpd xdg-utils imagemagick poppler-utils gcc libc6-dev"
 manque=""
 for p in $paquets; do dpkg -s "$p" >/dev/null 2>&1 || manque="$manque $p"; done
 if [ -n "$manque" ]; then

@@ -3,6 +3,7 @@
 set -euo pipefail
 cd "$(dirname "$0")/.."
 dotnet build 002_medicus -nologo -v q
+preload=$(sh stubs/Modem/preload.sh)
 cd 002_medicus/bin/Debug
 if [ -z "${DISPLAY:-}" ]; then lanceur="xvfb-run -a"; else lanceur=""; fi
-MONO_IOMAP=all LANG=fr_FR.UTF-8 $lanceur mono medicus.exe
+LD_PRELOAD="$preload" MONO_IOMAP=all LANG=fr_FR.UTF-8 $lanceur mono medicus.exe
