@@ -603,6 +603,8 @@ namespace medicus
 				Process P = new Process();
 				// Starting the PDF path opens it with the program associated with .pdf files.
 				P.StartInfo.FileName = Fich;
+				// Mono's shell execute does not pass a document on to xdg-open ("Access denied"): call it directly.
+				if (Environment.OSVersion.Platform == PlatformID.Unix) { P.StartInfo.Arguments = "\"" + Fich.Replace('\\', '/') + "\""; P.StartInfo.FileName = "xdg-open"; }
 				P.Start();
 			}
 			catch (Exception E)

@@ -478,6 +478,8 @@ namespace medicus
                 Process process = new Process();
                 process.StartInfo.FileName=fich;
                 // Starting the PDF path opens it with the application associated with .pdf files.
+                // Mono's shell execute does not pass a document on to xdg-open ("Access denied"): call it directly.
+                if (Environment.OSVersion.Platform == PlatformID.Unix) { process.StartInfo.Arguments = "\"" + fich.Replace('\\', '/') + "\""; process.StartInfo.FileName = "xdg-open"; }
                 process.Start();
                 
             }
