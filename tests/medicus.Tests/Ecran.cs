@@ -38,6 +38,11 @@ namespace medicus.Tests
         /// <summary>Reloads the schema and seeds, connects Data, and clears the recorded messages.</summary>
         public static void Initialiser()
         {
+            if (Data.typedb == "pgsql")
+            {
+                try { Data.Deconnexion(); } catch (Exception) { }
+            }
+            NpgsqlConnection.ClearAllPools();
             using (NpgsqlConnection cnx = new NpgsqlConnection(Chaine()))
             {
                 cnx.Open();
