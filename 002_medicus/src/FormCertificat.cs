@@ -897,6 +897,8 @@ namespace medicus
 				Process lecture = new Process();
 				// The PDF is opened with the application associated with its file type.
 				lecture.StartInfo.FileName = chemin;
+				// Mono's shell execute does not pass a document on to xdg-open ("Access denied"): call it directly.
+				if (Environment.OSVersion.Platform == PlatformID.Unix) { lecture.StartInfo.Arguments = "\"" + chemin.Replace('\\', '/') + "\""; lecture.StartInfo.FileName = "xdg-open"; }
 				lecture.Start();
 			}
 			catch(Exception ex)

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -48,10 +49,23 @@ namespace medicus.Tests
             return f;
         }
 
-        /// <summary>Runs a dialog's handler from the dialog's own loop, where message boxes get answered.</summary>
-        static Action<T> Ensuite<T>(Action<T> handler) where T : Form
+        static readonly List<Form> dialogues = new List<Form>();
+
+        /// <summary>When a T opens, handler runs on it from the dialog's own loop (where message boxes
+        /// get answered); the dialog is kept to be disposed by Fin.</summary>
+        static void Dialogue<T>(Action<T> handler) where T : Form
         {
-            return f => f.BeginInvoke((Action)(() => handler(f)));
+            Ecran.QuandOuvert<T>(f => { dialogues.Add(f); f.BeginInvoke((Action)(() => handler(f))); });
+        }
+
+        /// <summary>Closes the screen and disposes it after its dialogs (Mono's finalizer of an
+        /// undisposed dialog would lay out its disposed owner).</summary>
+        static void Fin(Form f)
+        {
+            f.Close();
+            foreach (Form d in dialogues) d.Dispose();
+            dialogues.Clear();
+            f.Dispose();
         }
 
         static string Texte(FormEditeurMedical ed)
@@ -67,13 +81,13 @@ namespace medicus.Tests
             Sql("insert into modele_ord values (1, 'Grippe'); insert into ligne_mod_ord values (1, 'M1', '3 fois par jour', 1), (2, 'M2', 'le soir', 1)");
             FormPatient f = Patient("1");
             string texte = null;
-            Ecran.QuandOuvert<FormChoixModel>(c => ClicLigne(c, "lst_modele", 1, "Grippe"));
-            Ecran.QuandOuvert(Ensuite<FormEditeurMedical>(ed =>
+            Dialogue<FormChoixModel>(c => ClicLigne(c, "lst_modele", 1, "Grippe"));
+            Dialogue<FormEditeurMedical>(ed =>
             {
                 Ecran.Cliquer(ed, "médicamentsPrescritsToolStripMenuItem");
                 texte = Texte(ed);
                 ed.Close();
-            }));
+            });
             Ecran.Cliquer(f, "btn_ordonnance");
             Assert.Contains("Ordonnance N° :1", texte);
             Assert.Contains("1/ Doliprane : 3 fois par jour", texte);
@@ -82,7 +96,7 @@ namespace medicus.Tests
             Assert.Equal(2L, Ecran.Valeur("select count(*) from prescription where id_ord=1"));
             Assert.Equal(2L, Ecran.Valeur("select compteur_table from compteur where id_compteur=17"));
             Assert.Equal(3L, Ecran.Valeur("select compteur_table from compteur where id_compteur=19"));
-            f.Close();
+            Fin(f);
         }
 
         [Fact]
@@ -91,12 +105,12 @@ namespace medicus.Tests
             Preparer();
             FormPatient f = Patient("1");
             bool editeur = false;
-            Ecran.QuandOuvert<FormChoixModel>(c => c.Close());
-            Ecran.QuandOuvert<FormEditeurMedical>(ed => { editeur = true; ed.Close(); });
+            Dialogue<FormChoixModel>(c => c.Close());
+            Dialogue<FormEditeurMedical>(ed => { editeur = true; ed.Close(); });
             Ecran.Cliquer(f, "btn_ordonnance");
             Assert.False(editeur);
             Assert.Equal(0L, Ecran.Valeur("select count(*) from ordonnance"));
-            f.Close();
+            Fin(f);
         }
 
         [Fact]
@@ -107,14 +121,14 @@ namespace medicus.Tests
             Sql("insert into modele_bio values (1, 'Bilan'); insert into ligne_mod_bio values (1, 1, 1), (2, 2, 1)");
             FormPatient f = Patient("1");
             string texte = null;
-            Ecran.QuandOuvert<FormChoixModel>(c => ClicLigne(c, "lst_modele", 1, "Bilan"));
-            Ecran.QuandOuvert<FormResultatExamen>(r => { Ecran.Saisir(r, "txt_resultat", "Glycémie normale"); Ecran.Cliquer(r, "btn_enregistrer"); });
-            Ecran.QuandOuvert(Ensuite<FormEditeurMedical>(ed =>
+            Dialogue<FormChoixModel>(c => ClicLigne(c, "lst_modele", 1, "Bilan"));
+            Dialogue<FormResultatExamen>(r => { Ecran.Saisir(r, "txt_resultat", "Glycémie normale"); Ecran.Cliquer(r, "btn_enregistrer"); });
+            Dialogue<FormEditeurMedical>(ed =>
             {
                 Ecran.Cliquer(ed, "compteRenduAnalyseToolStripMenuItem");
                 texte = Texte(ed);
                 ed.Close();
-            }));
+            });
             Ecran.Cliquer(f, "btn_examen_bio");
             Assert.Contains("Examen Biologique N° :1", texte);
             Assert.Contains("1/ Glycémie", texte);
@@ -123,7 +137,7 @@ namespace medicus.Tests
             Assert.Equal(2L, Ecran.Valeur("select count(*) from ligne_examen_bio where id_ex_bio=1"));
             Assert.Equal(2L, Ecran.Valeur("select compteur_table from compteur where id_compteur=22"));
             Assert.Equal(3L, Ecran.Valeur("select compteur_table from compteur where id_compteur=23"));
-            f.Close();
+            Fin(f);
         }
 
         [Fact]
@@ -135,14 +149,14 @@ namespace medicus.Tests
             string texte = null;
             int choix = 0;
             // Two radios picked, then the third FormRadio is closed without a choice.
-            Ecran.QuandOuvert<FormRadio>(r => { if (++choix <= 2) ClicLigne(r, "lst_radio", 0, choix.ToString()); r.Close(); });
-            Ecran.QuandOuvert<FormResultatExamen>(r => { Ecran.Saisir(r, "txt_resultat", "RAS"); Ecran.Cliquer(r, "btn_enregistrer"); });
-            Ecran.QuandOuvert(Ensuite<FormEditeurMedical>(ed =>
+            Dialogue<FormRadio>(r => { if (++choix <= 2) ClicLigne(r, "lst_radio", 0, choix.ToString()); r.Close(); });
+            Dialogue<FormResultatExamen>(r => { Ecran.Saisir(r, "txt_resultat", "RAS"); Ecran.Cliquer(r, "btn_enregistrer"); });
+            Dialogue<FormEditeurMedical>(ed =>
             {
                 Ecran.Cliquer(ed, "compteRenduExamenRadiologiqueToolStripMenuItem");
                 texte = Texte(ed);
                 ed.Close();
-            }));
+            });
             Ecran.Cliquer(f, "btn_examen_rad");
             Assert.Equal("Voulez vous ajouter un autre examen radiologique ?", Ecran.Messages[0]);
             Assert.Contains("Examen Radiologique N° :1", texte);
@@ -151,7 +165,7 @@ namespace medicus.Tests
             Assert.Contains("Résultat de l'Examen :RAS", texte);
             Assert.Equal(1L, Ecran.Valeur("select count(*) from examen_rad where id_pat=2"));
             Assert.Equal(3L, Ecran.Valeur("select compteur_table from compteur where id_compteur=25"));
-            f.Close();
+            Fin(f);
         }
 
         [Fact]
@@ -160,7 +174,7 @@ namespace medicus.Tests
             Preparer();
             FormPatient f = Patient("1");
             string champs = null;
-            Ecran.QuandOuvert(Ensuite<FormCertificat>(c =>
+            Dialogue<FormCertificat>(c =>
             {
                 champs = string.Join(" ", new[] { "txt_id_cert", "txt_nom_pat", "txt_date_cert" }.Select(n => ((TextBox)Ecran.Champ(c, n)).Text));
                 Ecran.Saisir(c, "txt_debut_cert", "14/12/2026");
@@ -168,17 +182,17 @@ namespace medicus.Tests
                 Ecran.Saisir(c, "txt_mention_cert", "Repos");
                 Ecran.Cliquer(c, "btn_enregistrer");
                 c.Close();
-            }));
+            });
             Ecran.Cliquer(f, "btn_certificat");
             Assert.Equal("1 BEN SALAH Ali " + DateTime.Today.ToString("dd/MM/yyyy"), champs);
             Assert.Equal("Données ajoutées avec succès", Ecran.Messages[0]);
             Assert.Equal("Repos", Ecran.Valeur("select mention_cert from certificat where id_cert=1 and id_pat=1 and fin_cert='2026-12-17'"));
             Assert.Equal(2L, Ecran.Valeur("select compteur_table from compteur where id_compteur=26"));
             // Closed without saving: the number stays free.
-            Ecran.QuandOuvert(Ensuite<FormCertificat>(c => c.Close()));
+            Dialogue<FormCertificat>(c => c.Close());
             Ecran.Cliquer(f, "btn_certificat");
             Assert.Equal(2L, Ecran.Valeur("select compteur_table from compteur where id_compteur=26"));
-            f.Close();
+            Fin(f);
         }
 
         [Fact]
@@ -196,6 +210,7 @@ namespace medicus.Tests
 
             File.Delete("impression/certificat.pdf");
             Ecran.Cliquer(c, "btn_imprimer");
+            Assert.Equal("Fichier XML généré avec succès", Ecran.Messages.Last());
             Assert.True(File.Exists("impression/certificat.pdf"));
             string pdf = Process.Start(new ProcessStartInfo("pdftotext", "impression/certificat.pdf -") { UseShellExecute = false, RedirectStandardOutput = true }).StandardOutput.ReadToEnd();
             Assert.Contains("CERTIFICAT MEDICAL", pdf);
@@ -209,7 +224,7 @@ namespace medicus.Tests
             Ecran.Cliquer(c, "btn_supprimer");
             Assert.Equal("Données supprimées avec succès", Ecran.Messages.Last());
             Assert.Equal(0L, Ecran.Valeur("select count(*) from certificat"));
-            c.Close();
+            Fin(c);
         }
 
         [Fact]
@@ -218,30 +233,30 @@ namespace medicus.Tests
             Preparer();
             FormPatient f = Patient("1");
             // Patient 1 has no report yet: the editor still knows the patient.
-            Ecran.QuandOuvert(Ensuite<FormEditeurMedical>(ed =>
+            Dialogue<FormEditeurMedical>(ed =>
             {
                 Ecran.Cliquer(ed, "informationsDuPatientToolStripMenuItem");
                 Ecran.Cliquer(ed, "informationsProfessionnelDeSantéToolStripMenuItem");
                 Ecran.Cliquer(ed, "btn_enregistrer");
                 ed.Close();
-            }));
+            });
             Ecran.Cliquer(f, "btn_compte_rendu");
-            f.Close();
+            Fin(f);
             Assert.Equal(new[] { "Rapport enregistré avec succès" }, Ecran.Messages);
 
             FormEditeurMedical e = Ecran.Ouvrir(new FormEditeurMedical());
-            Ecran.QuandOuvert<FormFiltrePatient>(p => ClicLigne(p, "lst_patient", 0, "1"));
+            Dialogue<FormFiltrePatient>(p => ClicLigne(p, "lst_patient", 0, "1"));
             Ecran.Cliquer(e, "btn_liste_valeur");
             Assert.Contains("Nom et Prénom :BEN SALAH Ali", Texte(e));
             Assert.Contains("Dr Praticien", Texte(e));
             // Patient 2 has no report: its dossier opens empty, and saving it leaves patient 1's text alone.
-            Ecran.QuandOuvert<FormFiltrePatient>(p => ClicLigne(p, "lst_patient", 0, "2"));
+            Dialogue<FormFiltrePatient>(p => ClicLigne(p, "lst_patient", 0, "2"));
             Ecran.Cliquer(e, "btn_liste_valeur");
             Assert.Equal("", Texte(e));
             Ecran.Cliquer(e, "btn_enregistrer");
             Assert.DoesNotContain("BEN SALAH", File.ReadAllText("rapport/2.rtf"));
             Assert.Equal(2, Ecran.Messages.Count);
-            e.Close();
+            Fin(e);
         }
     }
 }
