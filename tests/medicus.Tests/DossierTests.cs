@@ -258,5 +258,78 @@ namespace medicus.Tests
             Assert.Equal(2, Ecran.Messages.Count);
             Fin(e);
         }
+
+        [Fact]
+        public void ModeleEnregistrePuisRouvert()
+        {
+            Preparer();
+            FormEditeurMedical e = Ecran.Ouvrir(new FormEditeurMedical(1));
+            Ecran.Cliquer(e, "informationsDuPatientToolStripMenuItem");
+            Ecran.Cliquer(e, "btn_enreg_model");
+            Ecran.Saisir(e, "txt_nom_model", "lettre");
+            Ecran.Cliquer(e, "btn_ok");
+            Assert.Equal("Modèle enregistré avec succès", Ecran.Messages.Last());
+            Ecran.Cliquer(e, "fermerLeFichierEnCoursToolStripMenuItem");
+            Assert.Equal("", Texte(e));
+            // Mono's open dialog: the file name typed, then its Open button.
+            FileDialog d = (FileDialog)Ecran.Champ(e, "Choixfile");
+            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 200 };
+            t.Tick += (s, a) =>
+            {
+                Form df = (Form)typeof(CommonDialog).GetField("form", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(d);
+                if (df == null || !df.Visible) return;
+                t.Stop();
+                ((Control)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(d)).Text = Path.GetFullPath("model/lettre.rtf");
+                ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(d)).PerformClick();
+            };
+            t.Start();
+            Ecran.Cliquer(e, "btn_ouvrir_model");
+            Assert.Contains("Nom et Prénom :BEN SALAH Ali", Texte(e));
+            Assert.Equal("lettre", ((TextBox)Ecran.Champ(e, "txt_nom_model")).Text);
+            Fin(e);
+        }
+
+        [Fact]
+        public void EnregistrementAudioInsereUnLienDansLeRapport()
+        {
+            Preparer();
+            FormEditeurMedical e = Ecran.Ouvrir(new FormEditeurMedical(1));
+            Dialogue<FormEnregistrementAudio>(a => { Ecran.Cliquer(a, "btn_demarrer"); Ecran.Cliquer(a, "btn_arreter"); a.Close(); });
+            Ecran.Cliquer(e, "enregistrement_audio");
+            string wav = Directory.GetFiles("rapport", "1_*.wav").Single();
+            Assert.Contains("Fichier Audio: file:", Texte(e));
+            Assert.Contains(Path.GetFileName(wav), Texte(e));
+            Fin(e);
+        }
+
+        [Fact]
+        public void RapportEnvoyeParEmailAuContactChoisi()
+        {
+            Preparer();
+            Sql("insert into contact values (1, 'DR KARRAY', 'karray@localhost', 'Confrère')");
+            File.WriteAllText("rapport/1.rtf", @"{\rtf1 Compte rendu}");
+            string boite = Path.Combine(Path.GetTempPath(), "medicus_mail_" + Guid.NewGuid().ToString("N"));
+            // The SMTP sink of the README, keeping the messages in a maildir.
+            Process sink = Process.Start(new ProcessStartInfo("/usr/bin/python3", "-m aiosmtpd -n -l 127.0.0.1:2525 -c aiosmtpd.handlers.Mailbox " + boite) { UseShellExecute = false });
+            try
+            {
+                Thread.Sleep(2000);
+                FormClientEmail m = Ecran.Ouvrir(new FormClientEmail("Dossier Médical", Directory.GetCurrentDirectory() + "\\rapport\\1.rtf"));
+                Dialogue<FormContact>(c => { ClicLigne(c, "lst_contact", 0, "1"); c.Close(); });
+                Ecran.Cliquer(m, "btn_destinataire");
+                Ecran.Saisir(m, "txt_message", "Bonjour, voici le compte rendu.");
+                Ecran.Cliquer(m, "btn_envoyer");
+                Assert.Equal(new[] { "OK, Message envoyé avec succès" }, Ecran.Messages);
+                string recu = File.ReadAllText(Directory.GetFiles(Path.Combine(boite, "new")).Single());
+                Assert.Contains("From: cabinet@localhost", recu);
+                Assert.Contains("To: karray@localhost", recu);
+                Assert.Contains("1.rtf", recu);
+                Fin(m);
+            }
+            finally
+            {
+                sink.Kill();
+            }
+        }
     }
 }
