@@ -331,5 +331,27 @@ namespace medicus.Tests
                 sink.Kill();
             }
         }
+
+        [Fact]
+        public void ImprimerAnnuleNeLancePasLImpression()
+        {
+            Preparer();
+            File.WriteAllText("rapport/1.rtf", @"{\rtf1 Compte rendu}");
+            FormEditeurMedical e = Ecran.Ouvrir(new FormEditeurMedical(1));
+            PrintDialog d = (PrintDialog)Ecran.Champ(e, "choiximprimante");
+            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 200 };
+            t.Tick += (s, a) =>
+            {
+                Form df = (Form)typeof(CommonDialog).GetField("form", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(d);
+                if (df == null || !df.Visible) return;
+                t.Stop();
+                df.DialogResult = DialogResult.Cancel;
+            };
+            t.Start();
+            Ecran.Cliquer(e, "btn_imprimer");
+            t.Stop();
+            Assert.Empty(Ecran.Messages);
+            Fin(e);
+        }
     }
 }
