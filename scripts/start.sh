@@ -6,4 +6,4 @@ dotnet build 002_medicus -nologo -v q
 preload=$(sh stubs/Modem/preload.sh)
 cd 002_medicus/bin/Debug
 if [ -z "${DISPLAY:-}" ]; then lanceur="xvfb-run -a"; else lanceur=""; fi
-LD_PRELOAD="$preload" MONO_IOMAP=all LANG=fr_FR.UTF-8 $lanceur mono medicus.exe
+LD_PRELOAD="$preload" MONO_IOMAP=all LANG=fr_MA.UTF-8 $lanceur mono medicus.exe

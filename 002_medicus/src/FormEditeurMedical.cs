@@ -500,6 +500,8 @@ namespace medicus
 				proc.StartInfo.WindowStyle = ProcessWindowStyle.Normal;
 			    proc.StartInfo.Verb = "PrintTo";
 				proc.StartInfo.CreateNoWindow = true;
+				// Mono has no PrintTo verb: on Unix the saved report goes to lp on the chosen printer.
+				if (Environment.OSVersion.Platform == PlatformID.Unix) { proc.StartInfo.Arguments = "-d \"" + Imprimante + "\" \"" + fichier_sortie.Replace('\\', '/') + "\""; proc.StartInfo.FileName = "lp"; }
 				// on exécute l'impression
 				proc.Start();
 			}

@@ -124,6 +124,7 @@ namespace medicus
         {
             txt_code_org.Text = txt_nom_org_abreg.Text = txt_nom_org_comp.Text = "";
             txt_type_org.Text = txt_adresse_org.Text = txt_contact_org.Text = "";
+            txt_type_org.SelectedIndex = -1;
             txt_nom_org_abreg.Focus();
         }
 

@@ -129,6 +129,7 @@ namespace medicus
         {
             txt_id_pat.Text = txt_identifiant.Text = txt_nom_prenom.Text = txt_date_nais.Text = txt_statut.Text = "";
             txt_adresse.Text = txt_ville.Text = txt_telephone.Text = txt_observation.Text = "";
+            txt_statut.SelectedIndex = -1;
             txt_identifiant.Focus();
         }
 

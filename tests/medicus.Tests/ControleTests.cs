@@ -200,6 +200,7 @@ insert into ligne_facture values ('1-F01', 1, 'FS3', '2026-11-15', 'ID1', 'ALAMI
             Assert.Contains("BENNANI SARA", pdf);
             Assert.Contains("Echographie", pdf);
             Assert.Contains("cinq cent cinquante Dirhams et cinquante Centimes", pdf);
+            Assert.Contains("550,50 MAD", pdf);
             Assert.Contains("Total : 550,5", ((Control)Ecran.Champ(f, "lbl_total")).Text);
             f.Close();
         }

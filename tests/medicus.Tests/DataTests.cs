@@ -21,7 +21,7 @@ namespace medicus.Tests
         public void EnregistrerEtModifierEcriventUnMontantDecimalSousLaCultureFrancaise()
         {
             Ecran.Initialiser();
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-FR");
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-MA");
             Acte a = new Acte { Id_act = 1, Libelle_act = "Consultation", Tarif_act = 150.5f, Id_gr_ac = 1 };
             Assert.True(Data.Enregistrer(a));
             Assert.Equal(150.5f, Ecran.Valeur("select tarif_act from acte where id_act=1"));

@@ -332,12 +332,9 @@ namespace medicus.Tests
             }
         }
 
-        [Fact]
-        public void ImprimerAnnuleNeLancePasLImpression()
+        /// <summary>Clicks Imprimer with the editor's print dialog answered reponse.</summary>
+        static void Imprimer(FormEditeurMedical e, DialogResult reponse)
         {
-            Preparer();
-            File.WriteAllText("rapport/1.rtf", @"{\rtf1 Compte rendu}");
-            FormEditeurMedical e = Ecran.Ouvrir(new FormEditeurMedical(1));
             PrintDialog d = (PrintDialog)Ecran.Champ(e, "choiximprimante");
             System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 200 };
             t.Tick += (s, a) =>
@@ -345,12 +342,41 @@ namespace medicus.Tests
                 Form df = (Form)typeof(CommonDialog).GetField("form", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(d);
                 if (df == null || !df.Visible) return;
                 t.Stop();
-                df.DialogResult = DialogResult.Cancel;
+                df.DialogResult = reponse;
             };
             t.Start();
             Ecran.Cliquer(e, "btn_imprimer");
             t.Stop();
+        }
+
+        [Fact]
+        public void ImprimerAnnuleNeLancePasLImpression()
+        {
+            Preparer();
+            File.WriteAllText("rapport/1.rtf", @"{\rtf1 Compte rendu}");
+            FormEditeurMedical e = Ecran.Ouvrir(new FormEditeurMedical(1));
+            Imprimer(e, DialogResult.Cancel);
             Assert.Empty(Ecran.Messages);
+            Fin(e);
+        }
+
+        [Fact]
+        public void ImprimerEnvoieLeRapportEnregistreALImprimante()
+        {
+            Preparer();
+            FormEditeurMedical e = Ecran.Ouvrir(new FormEditeurMedical(1));
+            string texte = "Compte rendu " + Guid.NewGuid().ToString("N");
+            Ecran.Saisir(e, "zone", texte);
+            Ecran.Cliquer(e, "btn_enregistrer");
+            // The printer stand-in (stubs/Imprimante) keeps each job as /tmp/impression/job-<n>.
+            Imprimer(e, DialogResult.OK);
+            Assert.Equal(new[] { "Rapport enregistré avec succès" }, Ecran.Messages);
+            string job = null;
+            for (int i = 0; i < 60 && job == null; i++, Thread.Sleep(500))
+                if (Directory.Exists("/tmp/impression"))
+                    job = Directory.GetFiles("/tmp/impression", "job-*").Select(File.ReadAllText).FirstOrDefault(x => x.Contains(texte));
+            Assert.NotNull(job);
+            Assert.StartsWith(@"{\rtf", job);
             Fin(e);
         }
     }

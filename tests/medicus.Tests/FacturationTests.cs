@@ -119,7 +119,7 @@ namespace medicus.Tests
             Assert.Equal(2, g.RowCount);
             Assert.Equal(2L, g.Rows[0].Cells[0].Value);
             Assert.Equal(5L, g.Rows[1].Cells[0].Value);
-            Assert.StartsWith("2 Prestations", ((Control)Ecran.Champ(f, "lbl_resultat")).Text);
+            Assert.Equal("2 Prestations   Total : 270,50 MAD", ((Control)Ecran.Champ(f, "lbl_resultat")).Text);
             f.Close();
         }
 
@@ -155,11 +155,12 @@ namespace medicus.Tests
             f.Close();
         }
 
+        /// <summary>The total in words and the total in figures of the last printout.</summary>
         static string TotalImprime()
         {
             XmlDocument x = new XmlDocument();
             x.Load("exportPDF.xml");
-            return x.SelectSingleNode("/document/totaux/totlettre").InnerText;
+            return x.SelectSingleNode("/document/totaux/totlettre").InnerText + " | " + x.SelectSingleNode("/document/totaux/totnet").InnerText;
         }
 
         [Fact]
@@ -191,7 +192,7 @@ namespace medicus.Tests
             Assert.Equal(3, lignes.RowCount);
             File.Delete("impression/bordereau.pdf");
             Ecran.Cliquer(f, "btn_imprimer_bord");
-            Assert.Equal("cinq cent un Dirhams", TotalImprime());
+            Assert.Equal("cinq cent un Dirhams | Total à payer : 501,00 MAD", TotalImprime());
             Assert.True(new FileInfo("impression/bordereau.pdf").Length > 1000);
             f.Close();
         }
@@ -220,7 +221,7 @@ namespace medicus.Tests
             Assert.Equal(2, lignes.RowCount);
             File.Delete("impression/facture.pdf");
             Ecran.Cliquer(f, "btn_imprimer_fact");
-            Assert.Equal("trois cents Dirhams et soixante-quinze Centimes", TotalImprime());
+            Assert.Equal("trois cents Dirhams et soixante-quinze Centimes | 300,75 MAD", TotalImprime());
             Assert.True(new FileInfo("impression/facture.pdf").Length > 1000);
             f.Close();
         }
@@ -250,7 +251,7 @@ namespace medicus.Tests
         public void FormatlitEcritLeMontantEnLettres(string montant, string lettres)
         {
             // The screens pass float.ToString() of the French culture they run in (decimal comma).
-            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fr-MA");
             Assert.Equal(lettres, SingletonFonction.Instance.formatlit(montant, "Dirhams", "Centimes"));
         }
     }

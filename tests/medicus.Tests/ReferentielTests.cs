@@ -39,7 +39,7 @@ namespace medicus.Tests
             Ecran.Saisir(f, "txt_identifiant", identifiant);
             Ecran.Saisir(f, "txt_nom_prenom", nom);
             Ecran.Saisir(f, "txt_date_nais", "25/12/1980");
-            Ecran.Saisir(f, "txt_statut", "Assuré");
+            ((ComboBox)Ecran.Champ(f, "txt_statut")).SelectedIndex = 0;
             Ecran.Saisir(f, "txt_adresse", adresse);
             Ecran.Saisir(f, "txt_ville", "Tunis");
             Ecran.Saisir(f, "txt_telephone", "71000000");
@@ -75,6 +75,12 @@ namespace medicus.Tests
             Ecran.Cliquer(f, "btn_supprimer");
             Assert.Equal("Données supprimées avec succès", Dernier());
             Assert.Equal(0L, Ecran.Valeur("select count(*) from patient"));
+
+            // After Nouveau, the first statut can be picked again.
+            Ecran.Cliquer(f, "btn_nouveau");
+            SaisirPatient(f, "P003", "TRABELSI Sami", "3 rue de Rome");
+            Ecran.Cliquer(f, "btn_enregistrer");
+            Assert.Equal("Assuré", Ecran.Valeur("select statut from patient where identifiant='P003'"));
             f.Close();
         }
 
