@@ -614,10 +614,12 @@ namespace medicus
 		
 		void Btn_nouveauClick(object sender, EventArgs e)
 		{
-			// This clears every field, including the patient id and the certificate number, which
-			// cannot be typed into. Only a click on a grid row fills them again.
-			this.txt_id_pat.Text = txt_nom_pat.Text = "";
-			this.txt_id_cert.Text = this.txt_date_cert.Text = this.txt_debut_cert.Text = this.txt_fin_cert.Text = "";
+			// This clears every typed field. The patient and the certificate number, which cannot
+			// be typed into, go back to those the screen was opened with.
+			this.txt_id_pat.Text = id_pat_ret;
+			this.txt_nom_pat.Text = nom_tr;
+			this.txt_id_cert.Text = num_tr;
+			this.txt_date_cert.Text = this.txt_debut_cert.Text = this.txt_fin_cert.Text = "";
 			this.txt_mention_cert.Text = this.txt_nb_jour.Text ="";
 			this.txt_civilite.Text = "";
 		}

@@ -100,8 +100,8 @@ namespace medicus
             try
             {
                // The line id is left empty here and is only assigned when the lines are saved. The
-               // last cell copies the current template id, which must parse as a byte at save
-               // time.
+               // last cell copies the current template id; saving the lines uses the id box
+               // instead.
                lst_pos.Rows.Add("", this.txt_id_med.Text, this.txt_lib_med.Text, this.txt_posologie.Text, this.txt_id_mod_ord.Text);
             }
             catch (Exception ex)
@@ -135,8 +135,9 @@ namespace medicus
                 Modele_ord tmp_mod_ord = new Modele_ord();
                 Compteur tmp_comp = new Compteur(20);//compteur repertoire modèle type
                 Data.RechercheId(tmp_comp);
-                // The id is kept as a byte, so it can only hold 0 to 255.
-                tmp_mod_ord.Id_mod_ord =(byte) tmp_comp.Compteur_table;// identifiant du modèle
+                // The id is kept as a byte, so it can only hold 0 to 255: a counter beyond that
+                // throws here rather than wrapping onto, and replacing, an existing template.
+                tmp_mod_ord.Id_mod_ord =Convert.ToByte(tmp_comp.Compteur_table);// identifiant du modèle
                 // Later added lines take their template id from this box, so it is filled before
                 // any save.
                 txt_id_mod_ord.Text = tmp_mod_ord.Id_mod_ord.ToString();
@@ -233,8 +234,8 @@ namespace medicus
                 Compteur tmp_comp  = new Compteur(21);//compteur repertoire ordonnance
                 
                 byte id_mod;
-                // When the id box does not hold a byte, the old lines are not deleted, but the
-                // rows are still inserted.
+                // When the id box does not hold a byte, the old lines are not deleted, and the
+                // first row fails to parse it, so no row is inserted.
                 if (byte.TryParse(txt_id_mod_ord.Text, out id_mod))
                 {
                     Data.OrdreSqlDataSet("Delete from ligne_mod_ord where id_mod_ord=" +
@@ -252,9 +253,9 @@ namespace medicus
                     tmp_l_mod.Id_presc = tmp_comp.Compteur_table;
                     tmp_l_mod.Id_med = lst_pos.Rows[i].Cells[1].Value.ToString() ;
                     tmp_l_mod.Lib_posologie = lst_pos.Rows[i].Cells[3].Value.ToString();
-                    // Each row keeps the template id it was added with, not the current value of
-                    // the id box.
-                    tmp_l_mod.Id_mod_ord =byte.Parse(lst_pos.Rows[i].Cells[4].Value.ToString());
+                    // Every row is stored under the template in the id box, the one whose lines
+                    // were deleted above, whatever template id the row was added or loaded with.
+                    tmp_l_mod.Id_mod_ord =byte.Parse(txt_id_mod_ord.Text);
                   
                     // Reset on every row, so the success message only reflects the last row.
                     etat_enr = false;

@@ -22,7 +22,7 @@ namespace medicus
         private System.Windows.Forms.DataGridView lst_radio;
 
         /// <summary>
-        /// Set only by a row click, not by saving or editing.
+        /// Set only by a row click, not by saving or editing; cleared when that entry is deleted.
         /// </summary>
         public long Id_radio_ret { get; set; }
         public string Lib_radio_ret { get; set; }
@@ -145,6 +145,9 @@ namespace medicus
                     {
                         MelreNo.Data.AfficherMessage("Données supprimées avec succès", "inf");
                         MelreNo.Data.Liste("Radio", lst_radio);
+                        btn_nouveau.PerformClick();
+                        Id_radio_ret = 0;
+                        Lib_radio_ret = null;
                     }
                     else
                     {

@@ -89,8 +89,10 @@ namespace medicus {
                     }
 
                     // This is repeated after the loop because a profile row naming sm_connexion
-                    // would have re-enabled it while a user is already logged in.
+                    // would have re-enabled it while a user is already logged in, and a profile
+                    // without sm_deconnexion would have left no way to log out.
                     this.sm_connexion.Enabled = false;
+                    this.sm_deconnexion.Enabled = true;
                     this.Text = "MEDICUS : Logiciel de Gestion de Cabinet Médical -- Utilisateur : " + frc.Nom_user_ret.ToUpper();
                     ds_menu.Dispose();
                     dt_menu.Dispose();
@@ -124,7 +126,7 @@ namespace medicus {
             }
             catch (Exception err) {
 
-                Data.AfficherMessage(err.Message, "inf");
+                Data.AfficherMessage(err.Message, "err");
             }
         }
         private void Ssm_info_coordClick(object sender, EventArgs e) {

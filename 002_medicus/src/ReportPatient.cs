@@ -46,11 +46,12 @@ namespace medicus
                 if (this.txt_filtre1.Text.Trim() == "")
                 {
                     Data.AfficherMessage("Veuillez renseigner le filtre!!!", "inf");
+                    return;
                 }
 
-                // The typed text is the whole LIKE pattern, because no wildcard is added. Single
+                // The typed text starts the LIKE pattern, and a wildcard is added after it. Single
                 // quotes are doubled so the text stays inside the SQL string literal.
-                Data.OrdreSql("Select * from Req_repartition_patient where nom_prenom like '" + this.txt_filtre1.Text.Replace("'", "''") + "' order by nom_prenom", this.lst_res_filtre);
+                Data.OrdreSql("Select * from Req_repartition_patient where nom_prenom like '" + (this.txt_filtre1.Text + "%").Replace("'", "''") + "' order by nom_prenom", this.lst_res_filtre);
                 // RowCount is read after OrdreSql, so the count reflects the grid as refilled by
                 // this query.
                 this.msgzone.Text = this.lst_res_filtre.RowCount.ToString() + "  Lignes retournées...";
@@ -68,9 +69,10 @@ namespace medicus
                 if (this.txt_filtre2.Text.Trim() == "")
                 {
                     Data.AfficherMessage("Veuillez renseigner le filtre!!!", "inf");
+                    return;
                 }
 
-                // Same pattern as the name search, but matched against identifiant.
+                // Same quoting as the name search, but matched against identifiant, with no wildcard added.
                 Data.OrdreSql("Select * from Req_repartition_patient where identifiant like '" + this.txt_filtre2.Text.Replace("'", "''") + "' order by nom_prenom", this.lst_res_filtre);
                 this.msgzone.Text = this.lst_res_filtre.RowCount.ToString() + "  Lignes retournées...";
                 this.grp_resultat.Text = "Liste des patients de la Famille " + this.txt_filtre2.Text;
@@ -110,6 +112,7 @@ namespace medicus
                 if (this.txt_entite.Text.Trim() == "")
                 {
                     Data.AfficherMessage("Veuillez renseigner le filtre!!!", "inf");
+                    return;
                 }
 
                 // An exact match rather than LIKE. The combo text can also be typed freely, so it

@@ -228,6 +228,24 @@ namespace medicus.Tests
         }
 
         [Fact]
+        public void NouveauCertificatApresUnAutreGardeLePatientEtLeNumero()
+        {
+            Preparer();
+            Sql("insert into certificat values (1, '2026-12-13', '2026-12-14', '2026-12-17', 'Repos', 1)");
+            FormCertificat c = Ecran.Ouvrir(new FormCertificat("2", "1", "BEN SALAH Ali", "13/12/2026"));
+            ClicLigne(c, "lst_cert", 0, "1");
+            Ecran.Cliquer(c, "btn_nouveau");
+            Assert.Equal("2 1 BEN SALAH Ali", string.Join(" ", new[] { "txt_id_cert", "txt_id_pat", "txt_nom_pat" }.Select(n => ((TextBox)Ecran.Champ(c, n)).Text)));
+            Ecran.Saisir(c, "txt_date_cert", "20/12/2026");
+            Ecran.Saisir(c, "txt_debut_cert", "21/12/2026");
+            Ecran.Saisir(c, "txt_fin_cert", "23/12/2026");
+            Ecran.Cliquer(c, "btn_enregistrer");
+            Assert.Equal(new[] { "Données ajoutées avec succès" }, Ecran.Messages);
+            Assert.Equal(1L, Ecran.Valeur("select count(*) from certificat where id_cert=2 and id_pat=1 and fin_cert='2026-12-23'"));
+            Fin(c);
+        }
+
+        [Fact]
         public void CompteRenduEnregistrePuisRouvertParOuvrirDossier()
         {
             Preparer();

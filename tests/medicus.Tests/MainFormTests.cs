@@ -51,6 +51,19 @@ namespace medicus.Tests
             m.Close();
         }
 
+        [Fact]
+        public void UnProfilSansLaTacheDeconnexionPeutSeDeconnecter()
+        {
+            Ecran.Initialiser();
+            Ecran.Executer("delete from profil_tache where id_tache=(select id_tache from tache where libelle_tache='sm_deconnexion')");
+            MainForm m = Connecter("sm_connexion");
+            Assert.True(Item(m, "sm_deconnexion").Enabled);
+            Ecran.Cliquer(m, "ic_deconnexion");
+            Assert.Contains("Déconnexion réusie", Ecran.Messages);
+            m.Close();
+            MelreNo.Data.Connexion();
+        }
+
         [Theory]
         [InlineData("admin", "faux", "Login ou mot de passe incorrect !!!")]
         [InlineData("", "admin", "Veuillez renseigner le login et le mot de passe!!!")]

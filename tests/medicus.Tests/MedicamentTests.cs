@@ -109,6 +109,55 @@ namespace medicus.Tests
             f.Close();
         }
 
+        /// <summary>Nouveau, then a medication line added while the template has no id yet.</summary>
+        static FormModeleOrd NouveauAvecUneLigne(string med)
+        {
+            FormModeleOrd f = Ecran.Ouvrir(new FormModeleOrd());
+            Ecran.Cliquer(f, "btn_nouveau");
+            Ecran.Saisir(f, "txt_id_med", med);
+            Ecran.Saisir(f, "txt_posologie", "1 cp");
+            Ecran.Cliquer(f, "btn_ajouter_med");
+            return f;
+        }
+
+        [Fact]
+        public void LignesAjouteesAvantDEnregistrerLeModeleSontEnregistrees()
+        {
+            Ecran.Initialiser();
+            FormModeleOrd f = NouveauAvecUneLigne("DOLI");
+            Ecran.Saisir(f, "txt_lib_mod_ord", "Grippe");
+            Ecran.Cliquer(f, "btn_enregistrer");
+            Ecran.Cliquer(f, "btn_enreg_prescription");
+            Assert.Equal("DOLI", Ecran.Valeur("select string_agg(id_med, ',') from ligne_mod_ord where id_mod_ord=1"));
+            f.Close();
+        }
+
+        [Fact]
+        public void LignesEnregistreesSurUnModeleChoisiRemplacentSesLignes()
+        {
+            Ecran.Initialiser();
+            Ecran.Executer("insert into modele_ord values (1, 'Grippe'); insert into ligne_mod_ord values (1, 'DOLI', '1 cp', 1)");
+            FormModeleOrd f = NouveauAvecUneLigne("ASPI");
+            Ecran.QuandOuvert<FormChoixModel>(c => ClicLigne(c, "lst_modele", 0));
+            Ecran.Cliquer(f, "btn_liste_model");
+            Ecran.Cliquer(f, "btn_enreg_prescription");
+            Assert.Equal("ASPI", Ecran.Valeur("select string_agg(id_med, ',') from ligne_mod_ord where id_mod_ord=1"));
+            f.Close();
+        }
+
+        [Fact]
+        public void UnCompteurDeModelesAuDelaDe255NeRemplacePasUnModele()
+        {
+            Ecran.Initialiser();
+            Ecran.Executer("insert into modele_ord values (1, 'Grippe'); update compteur set compteur_table=257 where id_compteur=20");
+            FormModeleOrd f = Ecran.Ouvrir(new FormModeleOrd());
+            Ecran.Saisir(f, "txt_lib_mod_ord", "Angine");
+            Ecran.Cliquer(f, "btn_enregistrer");
+            Assert.Equal("Grippe", Ecran.Valeur("select lib_mod_ord from modele_ord where id_mod_ord=1"));
+            Assert.DoesNotContain("Données ajoutées avec succès", Ecran.Messages);
+            f.Close();
+        }
+
         [Fact]
         public void ModeleOrdonnanceRefuseUnIdentifiantQuiNEstPasUnOctet()
         {

@@ -38,6 +38,18 @@ namespace medicus.Tests
         }
 
         [Fact]
+        public void LesPremieresLettresDuNomSuffisent()
+        {
+            Facturation.Charger();
+            ReportPatient f = Ecran.Ouvrir(new ReportPatient());
+            Ecran.Saisir(f, "txt_filtre1", "BENN");
+            Ecran.Cliquer(f, "btn_filtre1");
+            Assert.Equal("1  Lignes retournées...", Etat(f));
+            Assert.Equal("BENNANI SARA", ((DataGridView)Ecran.Champ(f, "lst_res_filtre")).Rows[0].Cells[2].Value);
+            f.Close();
+        }
+
+        [Fact]
         public void LesPatientsSontListesParIdentifiantEtParEntite()
         {
             Facturation.Charger();
