@@ -44,6 +44,7 @@ namespace medicus
 			 FormFiltrePatient form = new FormFiltrePatient(txt_identif.Text.Trim());
             form.ShowDialog();
             txt_id_pat.Text=form.Id_pat_ret.ToString();
+            form.Dispose();
             btn_rechercher.PerformClick();
 			}
 			catch (Exception ex) 
@@ -137,8 +138,8 @@ namespace medicus
 		void CalendrierValueChanged(object sender, System.EventArgs e)
 		{
 			
-			// txt_date_choisi is the only date source that the generate, save, delete, reload and
-			// print actions parse.
+			// txt_date_choisi is the only date source that the generate, delete and reload actions
+			// parse; save and print take the day of the grid's rows.
 			txt_date_choisi.Text=this.calendrier.Value.ToString();	
 		}
 		void Btn_nouveauClick(object sender, System.EventArgs e)
@@ -191,9 +192,9 @@ namespace medicus
 				int c=0;
 				// The #...# date literal is read month-first, so it uses MM/dd even though the
 				// grid shows dd/MM. Between is inclusive, so the range covers exactly the 52 slots
-				// of the chosen day.
-				string d1="#"+DateTime.Parse(txt_date_choisi.Text).ToString("MM/dd/yyyy") +" 08:00:00#";
-				string d2="#"+DateTime.Parse(txt_date_choisi.Text).ToString("MM/dd/yyyy") +" 20:45:00#";
+				// of the grid's day (its first row), the day that is inserted again below.
+				string d1="#"+DateTime.Parse(lst_rdv.Rows[0].Cells[1].Value.ToString()).ToString("MM/dd/yyyy") +" 08:00:00#";
+				string d2="#"+DateTime.Parse(lst_rdv.Rows[0].Cells[1].Value.ToString()).ToString("MM/dd/yyyy") +" 20:45:00#";
 				// The whole day is deleted and then every grid row is inserted again, free slots
 				// included. Saving twice therefore never duplicates a slot.
 				Data.OrdreSqlDataSet("DELETE * from rdv WHERE rdv.date_rdv Between "+d1+" and "+ d2);
@@ -309,7 +310,7 @@ namespace medicus
 				XmlNode mytit=exp.CreateElement("titres");
 				mydoc.AppendChild(mytit);
 				XmlNode mytitre=exp.CreateElement("titre");
-				mytitre.InnerText="Rendez-vous Planifiés le " + DateTime.Parse(txt_date_choisi.Text).ToShortDateString();
+				mytitre.InnerText="Rendez-vous Planifiés le " + DateTime.Parse(lst_rdv.Rows[0].Cells[1].Value.ToString()).ToShortDateString();
 				
 				mytit.AppendChild(mytitre);
 				XmlNode my_ref=exp.CreateElement("references");
@@ -389,6 +390,7 @@ namespace medicus
 					serialPort.Close();
 				}
 			} catch (Exception ex) {MessageBox.Show(ex.Message);}
+			finally { serialPort.Close(); }
 		}
 		
 		public bool send_sms()

@@ -8,6 +8,8 @@ namespace medicus
 {
 	public partial class FormSalleAttente : System.Windows.Forms.Form
 	{
+		// RDV time of the patient in consultation, set by En Consultation.
+		string rdv_cons="";
 		public FormSalleAttente()
 		{
 			//
@@ -117,6 +119,7 @@ namespace medicus
 				int i=lst_salle_attente.CurrentRow.Index;
 				txt_en_consult.Text=lst_salle_attente.Rows[i].Cells[2].Value.ToString();
 				txt_id_pat_cons.Text=lst_salle_attente.Rows[i].Cells[1].Value.ToString();
+				rdv_cons=lst_salle_attente.Rows[i].Cells[0].Value.ToString();
 				lst_salle_attente.Rows.RemoveAt(i);
 			}catch(Exception ex){
 				Data.AfficherMessage(ex.Message,"err");
@@ -166,9 +169,10 @@ namespace medicus
 		void Btn_smsClick(object sender, EventArgs e)
 		{
 			try{
-				// The rdv row is found by its date and time alone, matched to the second.
-				string d3=DateTime.Parse(txt_rdv.Text).ToString("MM/dd/yyyy HH:mm:ss");
-				Data.OrdreSqlDataSet("Update rdv set effectuer='Oui' where date_rdv=#"+d3+"#");
+				// The rdv row is found by its date and time alone, matched to the second: that of
+				// the patient in consultation, else the RDV box.
+				string d3=DateTime.Parse(txt_id_pat_cons.Text=="" ? txt_rdv.Text : rdv_cons).ToString("MM/dd/yyyy HH:mm:ss");
+				if (Data.OrdreSqlDataSet("Update rdv set effectuer='Oui' where date_rdv=#"+d3+"#")==null) return;
 				Data.AfficherMessage("Patient a été consulté avec succès","inf");
 				txt_en_consult.Text="P e r s o n n e";
 				txt_id_pat_cons.Text="";
@@ -180,8 +184,8 @@ namespace medicus
 		void Btn_non_effcClick(object sender, EventArgs e)
 		{
 			try{
-				string d3=DateTime.Parse(txt_rdv.Text).ToString("MM/dd/yyyy HH:mm:ss");
-				Data.OrdreSqlDataSet("Update rdv set effectuer='Non' where date_rdv=#"+d3+"#");
+				string d3=DateTime.Parse(txt_id_pat_cons.Text=="" ? txt_rdv.Text : rdv_cons).ToString("MM/dd/yyyy HH:mm:ss");
+				if (Data.OrdreSqlDataSet("Update rdv set effectuer='Non' where date_rdv=#"+d3+"#")==null) return;
 				Data.AfficherMessage("RDV non effectué","inf");
 				txt_en_consult.Text="P e r s o n n e";
 				txt_id_pat_cons.Text="";

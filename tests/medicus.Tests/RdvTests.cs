@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.IO.Ports;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -151,13 +152,60 @@ namespace medicus.Tests
         }
 
         [Fact]
+        public void ImprimerTitreLeJourDeLaGrille()
+        {
+            FormRdv f = JourneeGeneree();
+            Reserver(f);
+            ((DateTimePicker)Ecran.Champ(f, "calendrier")).Value = new DateTime(2024, 3, 26);
+            Ecran.Cliquer(f, "btn_imp_prest");
+            XmlDocument xml = new XmlDocument();
+            xml.Load("exportPDF.xml");
+            Assert.Equal("Rendez-vous Planifiés le 25/03/2024", xml.SelectSingleNode("/document/titres/titre").InnerText);
+            f.Close();
+        }
+
+        static Process Modem(string port, string dossier)
+        {
+            Process modem = Process.Start(new ProcessStartInfo("sh", "../../../../stubs/Modem/modem.sh " + port + " " + dossier) { UseShellExecute = false });
+            for (int i = 0; i < 50 && !File.Exists(port); i++) Thread.Sleep(100);
+            return modem;
+        }
+
+        [Fact]
+        public void EnvoiSmsSansLigneChoisieLibereLePort()
+        {
+            string port = "/tmp/ttyMEDICUS_TEST", dossier = Path.Combine(Path.GetTempPath(), "sms-" + Guid.NewGuid().ToString("N"));
+            Process modem = Modem(port, dossier);
+            try
+            {
+                FormRdv f = JourneeGeneree();
+                Ecran.Saisir(f, "txt_port", port);
+                Grille(f, "lst_rdv", -1).CurrentCell = null;
+                Ecran.Cliquer(f, "btn_sms");
+                Assert.Single(Ecran.Messages);
+                Assert.False(((SerialPort)Ecran.Champ(f, "serialPort")).IsOpen);
+                Ecran.Messages.Clear();
+                Reserver(f);
+                Ecran.Cliquer(f, "btn_sms");
+                string sms = Path.Combine(dossier, "sms-1.txt");
+                for (int i = 0; i < 50 && !File.Exists(sms); i++) Thread.Sleep(100);
+                Assert.Equal(new[] { "OK, Message envoyé avec succès" }, Ecran.Messages);
+                Assert.StartsWith("0600000007\n", File.ReadAllText(sms));
+                f.Close();
+            }
+            finally
+            {
+                modem.Kill();
+            }
+        }
+
+        [Fact]
         public void EnvoiSmsPasseParLeModem()
         {
             string port = "/tmp/ttyMEDICUS_TEST", dossier = Path.Combine(Path.GetTempPath(), "sms-" + Guid.NewGuid().ToString("N"));
-            Process modem = Process.Start(new ProcessStartInfo("sh", "../../../../stubs/Modem/modem.sh " + port + " " + dossier) { UseShellExecute = false });
+            Process modem = Modem(port, dossier);
             try
             {
-                for (int i = 0; i < 50 && !File.Exists(port); i++) Thread.Sleep(100);
                 FormRdv f = JourneeGeneree();
                 Reserver(f);
                 Ecran.Saisir(f, "txt_port", port);
@@ -190,6 +238,27 @@ namespace medicus.Tests
             Assert.Equal(0, attente.RowCount);
             Assert.Equal("Passant (Sans RDV)", ((Control)Ecran.Champ(f, "txt_en_consult")).Text);
             Assert.Equal("-1", ((Control)Ecran.Champ(f, "txt_id_pat_cons")).Text);
+            f.Close();
+        }
+
+        // The update is Access SQL that PostgreSQL refuses: its error alone is shown and the
+        // patient stays in consultation.
+        [Theory]
+        [InlineData("btn_sms")]
+        [InlineData("btn_non_effc")]
+        public void MarquerRefuseNAnnoncePasDeSucces(string bouton)
+        {
+            Ecran.Initialiser();
+            FormSalleAttente f = Ecran.Ouvrir(new FormSalleAttente());
+            Ecran.Saisir(f, "txt_nom", "Passant");
+            Ecran.Cliquer(f, "btn_new_pat");
+            Ecran.Cliquer(f, "btn_attribuer");
+            DataGridView attente = (DataGridView)Ecran.Champ(f, "lst_salle_attente");
+            attente.CurrentCell = attente.Rows[0].Cells[0];
+            Ecran.Cliquer(f, "btn_liberer");
+            Ecran.Cliquer(f, bouton);
+            Assert.Single(Ecran.Messages);
+            Assert.Equal("Passant (Sans RDV)", ((Control)Ecran.Champ(f, "txt_en_consult")).Text);
             f.Close();
         }
     }
