@@ -150,8 +150,7 @@ namespace medicus
 		{
 			try
 			{
-				Choixcolor.ShowDialog();
-				zone.SelectionColor = Choixcolor.Color;
+				if (Choixcolor.ShowDialog() == DialogResult.OK) zone.SelectionColor = Choixcolor.Color;
 				Choixcolor.Dispose();
 			}
 			catch (Exception E)
@@ -362,11 +361,15 @@ namespace medicus
 				// The name is reset so a cancelled dialog leaves it empty; Image.FromFile then
 				// throws and nothing is pasted.
 				Choixfile.FileName = "";
+				Choixfile.Filter = "Images jpeg |*.jpg|Images png |*.png|Images tiff |*.tiff";
 				Choixfile.ShowDialog();
 				// The image is inserted through the clipboard because Paste is the way the
 				// RichTextBox takes it in at the caret; the clipboard is cleared afterwards.
-				Clipboard.SetImage(Image.FromFile(Choixfile.FileName));
-				zone.Paste();
+				using (Image image = Image.FromFile(Choixfile.FileName))
+				{
+					Clipboard.SetImage(image);
+					zone.Paste();
+				}
 				Choixfile.Dispose();
 				Clipboard.Clear();
 			}
@@ -448,6 +451,7 @@ namespace medicus
 			{
 				FormFiltrePatient f = new FormFiltrePatient();
 				f.ShowDialog();
+				if (f.Id_pat_ret == 0) return;
 				// The path and patient id are set before loading, so they point at the chosen
 				// patient; a patient without a report yet starts with an empty text.
 				fichier_sortie = Directory.GetCurrentDirectory() + "\\rapport\\" + f.Id_pat_ret.ToString() + ".rtf";
@@ -656,6 +660,8 @@ namespace medicus
 					if (MessageBox.Show("Voulez vous enregistrer les modifications apportées sur ce fichier ? ", "Confirmation Enregistrement", MessageBoxButtons.YesNo, MessageBoxIcon.Question).ToString() == "Yes")
 					{
 						btn_enregistrer.PerformClick();
+						// A failed save leaves tem_modif set: the editor stays open with its text.
+						if (tem_modif) e.Cancel = true;
 					}
 				}
 
@@ -674,7 +680,8 @@ namespace medicus
 
 		void FormEditeurMedicalActivated(object sender, EventArgs e)
 		{
-			tem_modif = false;
+			// Load already marks the freshly loaded report unmodified; coming back from another
+			// window or dialog keeps the user's edits flagged, so closing still offers to save.
 
 		}
 
@@ -802,11 +809,9 @@ namespace medicus
 				Choixfile.ShowDialog();
 				zone.LoadFile(Choixfile.FileName);
 				Nomlongeur = Choixfile.InitialDirectory.Length;
-				// The model name is the file name minus the directory prefix and the 4 characters
-				// of ".rtf". With C:\app\model\ (13 characters) and C:\app\model\lettre.rtf (23
-				// characters), Substring(13, 6) gives "lettre". This holds only for a file picked
-				// inside InitialDirectory.
-				model_sortie = Choixfile.FileName.Substring(Nomlongeur, Choixfile.FileName.Length - Nomlongeur - 4);
+				// The model name is the file name without its folder and extension:
+				// C:\app\model\lettre.rtf gives "lettre", wherever the file was picked.
+				model_sortie = Path.GetFileNameWithoutExtension(Choixfile.FileName);
 				txt_nom_model.Text = model_sortie;
 				this.Text = "Edtiteur de Texte Médical :" + Choixfile.FileName;
 				// From here on, Enregistrer overwrites the opened model file, not a patient
@@ -1395,7 +1400,7 @@ namespace medicus
 			// Choixfile
 			// 
 			this.Choixfile.FileName = "openFileDialog1";
-			this.Choixfile.Filter = "Images jpeg |*.jpg|*.png|*.tiff";
+			this.Choixfile.Filter = "Images jpeg |*.jpg|Images png |*.png|Images tiff |*.tiff";
 			// 
 			// mymenu
 			// 

@@ -249,6 +249,11 @@ namespace medicus.Tests
             Ecran.Cliquer(e, "btn_liste_valeur");
             Assert.Contains("Nom et Prénom :BEN SALAH Ali", Texte(e));
             Assert.Contains("Dr Praticien", Texte(e));
+            // The picker closed without a choice leaves patient 1's dossier open.
+            Dialogue<FormFiltrePatient>(p => p.Close());
+            Ecran.Cliquer(e, "btn_liste_valeur");
+            Assert.Contains("Nom et Prénom :BEN SALAH Ali", Texte(e));
+            Assert.EndsWith("1.rtf", e.fichier_sortie);
             // Patient 2 has no report: its dossier opens empty, and saving it leaves patient 1's text alone.
             Dialogue<FormFiltrePatient>(p => ClicLigne(p, "lst_patient", 0, "2"));
             Ecran.Cliquer(e, "btn_liste_valeur");
@@ -271,7 +276,15 @@ namespace medicus.Tests
             Assert.Equal("Modèle enregistré avec succès", Ecran.Messages.Last());
             Ecran.Cliquer(e, "fermerLeFichierEnCoursToolStripMenuItem");
             Assert.Equal("", Texte(e));
-            // Mono's open dialog: the file name typed, then its Open button.
+            OuvrirModele(e, Path.GetFullPath("model/lettre.rtf"));
+            Assert.Contains("Nom et Prénom :BEN SALAH Ali", Texte(e));
+            Assert.Equal("lettre", ((TextBox)Ecran.Champ(e, "txt_nom_model")).Text);
+            Fin(e);
+        }
+
+        /// <summary>Clicks the model button with fichier typed in Mono's open dialog, then its Open button.</summary>
+        static void OuvrirModele(FormEditeurMedical e, string fichier)
+        {
             FileDialog d = (FileDialog)Ecran.Champ(e, "Choixfile");
             System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 200 };
             t.Tick += (s, a) =>
@@ -279,13 +292,55 @@ namespace medicus.Tests
                 Form df = (Form)typeof(CommonDialog).GetField("form", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(d);
                 if (df == null || !df.Visible) return;
                 t.Stop();
-                ((Control)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(d)).Text = Path.GetFullPath("model/lettre.rtf");
+                ((Control)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(d)).Text = fichier;
                 ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(d)).PerformClick();
             };
             t.Start();
             Ecran.Cliquer(e, "btn_ouvrir_model");
-            Assert.Contains("Nom et Prénom :BEN SALAH Ali", Texte(e));
-            Assert.Equal("lettre", ((TextBox)Ecran.Champ(e, "txt_nom_model")).Text);
+        }
+
+        [Fact]
+        public void ModeleHorsDuDossierModelNeRemplacePasLeRapport()
+        {
+            Preparer();
+            File.WriteAllText("rapport/1.rtf", @"{\rtf1 Compte rendu}");
+            string modele = Path.Combine(Path.GetTempPath(), "medicus_ed.rtf");
+            File.WriteAllText(modele, @"{\rtf1 Lettre type}");
+            FormEditeurMedical e = Ecran.Ouvrir(new FormEditeurMedical(1));
+            OuvrirModele(e, modele);
+            Assert.Equal("Lettre type", Texte(e));
+            Ecran.Cliquer(e, "btn_enregistrer");
+            Assert.Contains("Compte rendu", File.ReadAllText("rapport/1.rtf"));
+            Assert.Equal("medicus_ed", ((TextBox)Ecran.Champ(e, "txt_nom_model")).Text);
+            Fin(e);
+            File.Delete(modele);
+        }
+
+        [Fact]
+        public void FermerAvecDesModificationsProposeDeLesEnregistrer()
+        {
+            Preparer();
+            FormEditeurMedical e = Ecran.Ouvrir(new FormEditeurMedical(1));
+            Ecran.Saisir(e, "zone", "Compte rendu");
+            // Another window was used meanwhile: the editor is activated again.
+            typeof(Form).GetMethod("OnActivated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(e, new object[] { EventArgs.Empty });
+            e.Close();
+            Assert.Equal(new[] { "Voulez vous enregistrer les modifications apportées sur ce fichier ? ", "Rapport enregistré avec succès" }, Ecran.Messages);
+            Assert.Contains("Compte rendu", File.ReadAllText("rapport/1.rtf"));
+            e.Dispose();
+            // Reopened and left unchanged: closed without a question.
+            e = Ecran.Ouvrir(new FormEditeurMedical(1));
+            e.Close();
+            Assert.Equal(2, Ecran.Messages.Count);
+            e.Dispose();
+            // After Fermer le fichier en cours the save fails: the editor stays open with its text.
+            e = Ecran.Ouvrir(new FormEditeurMedical(1));
+            Ecran.Cliquer(e, "fermerLeFichierEnCoursToolStripMenuItem");
+            Ecran.Saisir(e, "zone", "Nouveau texte");
+            e.Close();
+            Assert.True(e.Visible);
+            Assert.Equal("Nouveau texte", Texte(e));
+            Ecran.Reponse = DialogResult.No;
             Fin(e);
         }
 
