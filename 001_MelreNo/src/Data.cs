@@ -571,13 +571,13 @@ namespace MelreNo
                     // Liste avec 1 seul critère
                     if (nbcritere == 1)
                     {
-                        ordresql = "Select * FROM " + maclasse + " Where " + monobject[0,0] + "=" + monobject[0,1] + ";";
+                        ordresql = "Select * FROM " + maclasse + " Where " + monobject[0,0] + "=@p0;";
                     }
                     
                     // Liste avec deux critères
                     if (nbcritere == 2)
                     {
-                        ordresql = "Select * FROM " + maclasse + " Where " + monobject[0,0] + "=" + monobject[0,1] + " and " + monobject[1,0] + "=" + monobject[1,1] + ";";
+                        ordresql = "Select * FROM " + maclasse + " Where " + monobject[0,0] + "=@p0 and " + monobject[1,0] + "=@p1;";
                     }
                     
                     
@@ -585,7 +585,7 @@ namespace MelreNo
                     
                      if (nbcritere == 3)
                     {
-                        ordresql = "Select * FROM " + maclasse + " Where " + monobject[0,0] + "=" + monobject[0,1] + " and " + monobject[1,0] + "=" + monobject[1,1] + " and " + monobject[2,0] + "=" + monobject[2,1]  +  ";";
+                        ordresql = "Select * FROM " + maclasse + " Where " + monobject[0,0] + "=@p0 and " + monobject[1,0] + "=@p1 and " + monobject[2,0] + "=@p2;";
                     }
                     
                     
@@ -596,6 +596,7 @@ namespace MelreNo
                         {
 
                                 MySqlCommand maCommande = new MySqlCommand(ordresql, mysqlcon);
+                                for (int c = 0; c < nbcritere; c++) maCommande.Parameters.AddWithValue("@p" + c, monobject[c,1]);
                                 MySqlDataAdapter monAdaptateur = new MySqlDataAdapter(maCommande);
                                 DataSet monDataSet = new DataSet();
                                 monAdaptateur.Fill(monDataSet, "Resultat");
@@ -616,6 +617,7 @@ namespace MelreNo
                         try
                         {
                         OleDbCommand maCommande2 = new OleDbCommand(ordresql, accesscon);
+                        for (int c = 0; c < nbcritere; c++) maCommande2.Parameters.AddWithValue("@p" + c, monobject[c,1]);
                         OleDbDataAdapter monAdaptateur2 = new OleDbDataAdapter(maCommande2);
                         DataSet monDataSet2 = new DataSet();
                         monAdaptateur2.Fill(monDataSet2, "Resultat");
@@ -638,6 +640,7 @@ namespace MelreNo
                         {
                                 
                                 NpgsqlCommand maCommande3 = new NpgsqlCommand(ordresql, pgsqlcon);
+                                for (int c = 0; c < nbcritere; c++) maCommande3.Parameters.Add(new NpgsqlParameter("@p" + c, NpgsqlTypes.NpgsqlDbType.Unknown) { Value = monobject[c,1] });
                                 NpgsqlDataAdapter monAdaptateur3 = new NpgsqlDataAdapter(maCommande3);
                                 DataSet monDataSet3 = new DataSet();
                                 monAdaptateur3.Fill(monDataSet3, "Resultat");
@@ -658,6 +661,7 @@ namespace MelreNo
                         try
                         {
                             SqlCommand maCommande4 = new SqlCommand(ordresql, sqlservercon);
+                            for (int c = 0; c < nbcritere; c++) maCommande4.Parameters.AddWithValue("@p" + c, monobject[c,1]);
                             SqlDataAdapter monAdaptateur4 = new SqlDataAdapter(maCommande4);
                             DataSet monDataSet4 = new DataSet();
                             monAdaptateur4.Fill(monDataSet4, "Resultat");
@@ -691,13 +695,13 @@ namespace MelreNo
                     // Liste avec 1 seul critère
                     if (nbcritere == 1)
                     {
-                        ordresql = "Select * FROM " + maclasse + " Where " + monobject[0,0] + "=" + monobject[0,1] + ";";
+                        ordresql = "Select * FROM " + maclasse + " Where " + monobject[0,0] + "=@p0;";
                     }
                     
                     // Liste avec deux critères
                     if (nbcritere == 2)
                     {
-                        ordresql = "Select * FROM " + maclasse + " Where " + monobject[0,0] + "=" + monobject[0,1] + " and " + monobject[1,0] + "=" + monobject[1,1] + ";";
+                        ordresql = "Select * FROM " + maclasse + " Where " + monobject[0,0] + "=@p0 and " + monobject[1,0] + "=@p1;";
                     }
                     
                     
@@ -705,7 +709,7 @@ namespace MelreNo
                     
                      if (nbcritere == 3)
                     {
-                        ordresql = "Select * FROM " + maclasse + " Where " + monobject[0,0] + "=" + monobject[0,1] + " and " + monobject[1,0] + "=" + monobject[1,1] + " and " + monobject[2,0] + "=" + monobject[2,1]  +  ";";
+                        ordresql = "Select * FROM " + maclasse + " Where " + monobject[0,0] + "=@p0 and " + monobject[1,0] + "=@p1 and " + monobject[2,0] + "=@p2;";
                     }
                     
             if (typedb == "mysql")
@@ -713,6 +717,7 @@ namespace MelreNo
                   try
                   {
                           MySqlCommand maCommande = new MySqlCommand(ordresql, mysqlcon);
+                          for (int c = 0; c < nbcritere; c++) maCommande.Parameters.AddWithValue("@p" + c, monobject[c,1]);
                           MySqlDataAdapter monAdaptateur = new MySqlDataAdapter(maCommande);
                           monAdaptateur.Fill(monDataSet, "Resultat");
                           monAdaptateur.Dispose();
@@ -731,6 +736,7 @@ namespace MelreNo
                                 try
                                 {
                                 OleDbCommand maCommande2 = new OleDbCommand(ordresql, accesscon);
+                                for (int c = 0; c < nbcritere; c++) maCommande2.Parameters.AddWithValue("@p" + c, monobject[c,1]);
                                 OleDbDataAdapter monAdaptateur2 = new OleDbDataAdapter(maCommande2);
                                 monAdaptateur2.Fill(monDataSet, "Resultat");
                                 monAdaptateur2.Dispose();
@@ -749,6 +755,7 @@ namespace MelreNo
                         {
                                 
                                 NpgsqlCommand maCommande3 = new NpgsqlCommand(ordresql, pgsqlcon);
+                                for (int c = 0; c < nbcritere; c++) maCommande3.Parameters.Add(new NpgsqlParameter("@p" + c, NpgsqlTypes.NpgsqlDbType.Unknown) { Value = monobject[c,1] });
                                 NpgsqlDataAdapter monAdaptateur3 = new NpgsqlDataAdapter(maCommande3);
                                 monAdaptateur3.Fill(monDataSet, "Resultat");
                                 monAdaptateur3.Dispose();
@@ -770,6 +777,7 @@ namespace MelreNo
                         
                            
                                 SqlCommand maCommande4 = new SqlCommand(ordresql, sqlservercon);
+                                for (int c = 0; c < nbcritere; c++) maCommande4.Parameters.AddWithValue("@p" + c, monobject[c,1]);
                                 SqlDataAdapter monAdaptateur4 = new SqlDataAdapter(maCommande4);
                                 monAdaptateur4.Fill(monDataSet, "Resultat");
 
@@ -2100,14 +2108,15 @@ namespace MelreNo
             
             string[] ordresqlfinal = ordresql;
             string ordresqlfinal2 = ordresqlfinal[0];
+            Dictionary<string, object> parametres = new Dictionary<string, object>();
             
             for (int i=1; i< ordresqlfinal.Length; i++)
             {
             if (ordresqlfinal[i].Substring(0,5) == "<nbr>")
-            ordresqlfinal2 = ordresqlfinal2.Replace("@" + (i-1).ToString() ,ordresqlfinal[i].Substring(5,ordresqlfinal[i].Length - 5));
+            parametres.Add("@" + (i-1).ToString(), decimal.Parse(ordresqlfinal[i].Substring(5,ordresqlfinal[i].Length - 5), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture));
 
             if (ordresqlfinal[i].Substring(0,5) == "<txt>")
-            ordresqlfinal2 = ordresqlfinal2.Replace("@" + (i - 1).ToString(), "\"" + ordresqlfinal[i].Substring(5,ordresqlfinal[i].Length - 5).Replace("\"", "\"\"") +"\"");
+            parametres.Add("@" + (i - 1).ToString(), ordresqlfinal[i].Substring(5,ordresqlfinal[i].Length - 5));
             
             }
             
@@ -2118,6 +2127,7 @@ namespace MelreNo
                   try
                   {
                           MySqlCommand maCommande = new MySqlCommand(ordresqlfinal2, mysqlcon);
+                          foreach (KeyValuePair<string, object> p in parametres) maCommande.Parameters.AddWithValue(p.Key, p.Value);
                           MySqlDataAdapter monAdaptateur = new MySqlDataAdapter(maCommande);
                           monAdaptateur.Fill(monDataSet, "Resultat");
                           monAdaptateur.Dispose();
@@ -2136,6 +2146,7 @@ namespace MelreNo
                                 try
                                 {
                                 OleDbCommand maCommande2 = new OleDbCommand(ordresqlfinal2, accesscon);
+                                foreach (KeyValuePair<string, object> p in parametres) maCommande2.Parameters.AddWithValue(p.Key, p.Value);
                                 OleDbDataAdapter monAdaptateur2 = new OleDbDataAdapter(maCommande2);
                                 monAdaptateur2.Fill(monDataSet, "Resultat");
                                 monAdaptateur2.Dispose();
@@ -2154,6 +2165,7 @@ namespace MelreNo
                         {
                                 
                                 NpgsqlCommand maCommande3 = new NpgsqlCommand(ordresqlfinal2, pgsqlcon);
+                                foreach (KeyValuePair<string, object> p in parametres) maCommande3.Parameters.AddWithValue(p.Key, p.Value);
                                 NpgsqlDataAdapter monAdaptateur3 = new NpgsqlDataAdapter(maCommande3);
                                 monAdaptateur3.Fill(monDataSet, "Resultat");
                                 monAdaptateur3.Dispose();
@@ -2175,6 +2187,7 @@ namespace MelreNo
                         
                            
                                 SqlCommand maCommande4 = new SqlCommand(ordresqlfinal2, sqlservercon);
+                                foreach (KeyValuePair<string, object> p in parametres) maCommande4.Parameters.AddWithValue(p.Key, p.Value);
                                 SqlDataAdapter monAdaptateur4 = new SqlDataAdapter(maCommande4);
                                 monAdaptateur4.Fill(monDataSet, "Resultat");
 

@@ -194,9 +194,8 @@ namespace medicus
 			{
 				String[,] MyTableau = new String[1, 2];
 				MyTableau[0,0] = "type_cnt";
-				// Quotes inside the type are doubled and the value is wrapped as a quoted literal,
-				// e.g. O'X becomes 'O''X'. One criterion row is passed.
-				MyTableau[0, 1] = "'" + txt_type_cnt.Text.Replace("'", "''") + "'";
+				// The type is passed as typed; ListeParCritere sends it as a parameter. One criterion row is passed.
+				MyTableau[0, 1] = txt_type_cnt.Text;
 				MelreNo.Data.ListeParCritere("Contact",MyTableau,1,lst_contact);
 			}
 			catch (Exception ex)
