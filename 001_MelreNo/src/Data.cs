@@ -1570,7 +1570,8 @@ namespace MelreNo
                                 OleDbCommand maCommande2 = accesscon.CreateCommand();
                                 maCommande2.CommandText = ordresql + ordresql2;
 
-                                OleDbDataReader monReader = maCommande2.ExecuteReader();
+                                using (OleDbDataReader monReader = maCommande2.ExecuteReader())
+                                {
                                 while (monReader.Read())
                                 {
                                     for (i = 0; i < monReader.FieldCount; i++)
@@ -1582,6 +1583,7 @@ namespace MelreNo
 
                                     maCommande2.Dispose();
                                     monReader.Close();
+                                    }
                                 }
                                 catch (Exception erreur)
                                 {
@@ -1599,7 +1601,8 @@ namespace MelreNo
                                     MySqlCommand maCommande2 = mysqlcon.CreateCommand();
                                     maCommande2.CommandText = ordresql + ordresql2;
 
-                                    MySqlDataReader monReader = maCommande2.ExecuteReader();
+                                    using (MySqlDataReader monReader = maCommande2.ExecuteReader())
+                                    {
                                     while (monReader.Read())
                                     {
                                         for (i = 0; i < monReader.FieldCount; i++)
@@ -1611,6 +1614,7 @@ namespace MelreNo
 
                                     maCommande2.Dispose();
                                     monReader.Close();
+                                    }
                                 }
                                     catch (Exception erreur)
                                     {
@@ -1628,7 +1632,8 @@ namespace MelreNo
                                 NpgsqlCommand maCommande2 = pgsqlcon.CreateCommand();
                                 maCommande2.CommandText = ordresql + ordresql2;
 
-                                NpgsqlDataReader monReader = maCommande2.ExecuteReader();
+                                using (NpgsqlDataReader monReader = maCommande2.ExecuteReader())
+                                {
                                 while (monReader.Read())
                                 {
                                     for (i = 0; i < monReader.FieldCount; i++)
@@ -1640,6 +1645,7 @@ namespace MelreNo
 
                                 maCommande2.Dispose();
                                 monReader.Close();
+                                }
                             }
                             catch (Exception erreur)
                             {
@@ -1657,7 +1663,8 @@ namespace MelreNo
                                 SqlCommand maCommande2 = sqlservercon.CreateCommand();
                                 maCommande2.CommandText = ordresql + ordresql2;
 
-                                SqlDataReader monReader = maCommande2.ExecuteReader();
+                                using (SqlDataReader monReader = maCommande2.ExecuteReader())
+                                {
                                 while (monReader.Read())
                                 {
                                     for (i = 0; i < monReader.FieldCount; i++)
@@ -1669,6 +1676,7 @@ namespace MelreNo
 
                                 maCommande2.Dispose();
                                 monReader.Close();
+                                }
                             }catch (Exception erreur)
                             {
                                 Data.AfficherMessage(erreur.Message, "err");
@@ -1688,7 +1696,7 @@ namespace MelreNo
         public static void RechercherParTexte(string maclasse,string champs,string critere,DataGridView grille)
          {
                    string ordresql = "Select * FROM " + maclasse + " ";
-                    ordresql +=  " Where " + champs + " Like " + "'" + (critere ?? "").Replace("'", "''")  + "' ;";
+                    ordresql +=  " Where " + champs + " Like @critere ;";
                     
                     if (typedb == "mysql")
                     {
@@ -1696,6 +1704,7 @@ namespace MelreNo
                         {
 
                                 MySqlCommand maCommande = new MySqlCommand(ordresql, mysqlcon);
+                                maCommande.Parameters.AddWithValue("@critere", critere ?? "");
                                 MySqlDataAdapter monAdaptateur = new MySqlDataAdapter(maCommande);
                                 DataSet monDataSet = new DataSet();
                                 monAdaptateur.Fill(monDataSet, "Resultat");
@@ -1715,6 +1724,7 @@ namespace MelreNo
                         try
                         {
                         OleDbCommand maCommande2 = new OleDbCommand(ordresql, accesscon);
+                        maCommande2.Parameters.AddWithValue("@critere", critere ?? "");
                         OleDbDataAdapter monAdaptateur2 = new OleDbDataAdapter(maCommande2);
                         DataSet monDataSet2 = new DataSet();
                         monAdaptateur2.Fill(monDataSet2, "Resultat");
@@ -1736,6 +1746,7 @@ namespace MelreNo
                         {
                                 
                                 NpgsqlCommand maCommande3 = new NpgsqlCommand(ordresql, pgsqlcon);
+                                maCommande3.Parameters.AddWithValue("@critere", critere ?? "");
                                 NpgsqlDataAdapter monAdaptateur3 = new NpgsqlDataAdapter(maCommande3);
                                 DataSet monDataSet3 = new DataSet();
                                 monAdaptateur3.Fill(monDataSet3, "Resultat");
@@ -1755,6 +1766,7 @@ namespace MelreNo
                         try
                         {
                             SqlCommand maCommande4 = new SqlCommand(ordresql, sqlservercon);
+                            maCommande4.Parameters.AddWithValue("@critere", critere ?? "");
                             SqlDataAdapter monAdaptateur4 = new SqlDataAdapter(maCommande4);
                             DataSet monDataSet4 = new DataSet();
                             monAdaptateur4.Fill(monDataSet4, "Resultat");
@@ -1842,7 +1854,7 @@ namespace MelreNo
                     }
 
                     
-                    ordresql3 = ordresql3.Substring(0, ordresql3.Length - 5);
+                    ordresql3 = ordresql3.Substring(0, ordresql3.Length - (n > 0 ? 5 : 6));
                     ordresql2 = ordresql2.Substring(0, ordresql2.Length - 1);
                     
                     // On Vire la dernière virgule
@@ -2008,7 +2020,7 @@ namespace MelreNo
                     }
 
                     
-                    ordresql3 = ordresql3.Substring(0, ordresql3.Length - 5);
+                    ordresql3 = ordresql3.Substring(0, ordresql3.Length - (n > 0 ? 5 : 6));
                     ordresql2 = ordresql2.Substring(0, ordresql2.Length - 1);
                     // On Vire la dernière virgule
                     ordresql1 =ordresql1.Substring(0,ordresql1.Length - 1);
