@@ -104,9 +104,10 @@ namespace medicus
 			try
 			{
 				int I = lst_bord.CurrentRow.Index;
-				// The totals are reset before the id is written, because a change of txt_id_br
-				// clears the picked lines.
-				lbl_nbr_fact.Text = lbl_mt_global.Text = "0";
+				// The totals are reset before a new id is written, because a change of txt_id_br
+				// clears the picked lines; the slip shown clicked again keeps its lines and totals.
+				if (txt_id_br.Text != lst_bord.Rows[I].Cells[0].Value.ToString())
+					lbl_nbr_fact.Text = lbl_mt_global.Text = "0";
 				txt_id_br.Text = lst_bord.Rows[I].Cells[0].Value.ToString();
 				txt_num_br.Text = lst_bord.Rows[I].Cells[1].Value.ToString();
 				txt_date_br.Value = (DateTime)lst_bord.Rows[I].Cells[2].Value;
@@ -274,8 +275,11 @@ namespace medicus
 				{
 
 					Eb = new Ligne_bordereau();
-					// Cells 0 and 1 stay empty until the two numbering buttons have run.
-					// long.Parse on an empty line number throws here, after the delete.
+					// Cells 0 and 1 stay empty until the two numbering buttons have run. A line
+					// not yet numbered takes the number the numbering button gives it, so the parse
+					// cannot throw here, after the delete.
+					if (lst_lig_br.Rows[I].Cells[0].Value.ToString() == "")
+						lst_lig_br.Rows[I].Cells[0].Value = (I + 1);
 					Eb.Num_ligne = long.Parse(lst_lig_br.Rows[I].Cells[0].Value.ToString());
 					Eb.Num_fact = lst_lig_br.Rows[I].Cells[1].Value.ToString();
 					Eb.Num_fs = lst_lig_br.Rows[I].Cells[2].Value.ToString();
@@ -622,8 +626,7 @@ namespace medicus
 		{
 			try
 			{
-				// The progress bar maximum follows the row count shown; the save sets it again,
-				// as a click on the slip shown resets the count to 0 while the lines stay.
+				// The progress bar maximum follows the row count shown; the save sets it again.
 				prg_barre.Maximum = int.Parse(lbl_nbr_fact.Text);
 			}
 			catch (Exception E)

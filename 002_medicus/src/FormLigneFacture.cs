@@ -43,9 +43,10 @@ namespace medicus
             try
             {
                 int r = lst_facture.CurrentRow.Index;
-                // These resets happen before txt_id_fact changes, so the counter and total restart
-                // even when the same invoice is clicked again.
-                lbl_nbr_fact.Text = lbl_mt_global.Text = "0";
+                // These resets happen before txt_id_fact changes, which clears the pending lines;
+                // the invoice shown clicked again keeps its lines, counter and total.
+                if(txt_id_fact.Text != lst_facture.Rows[r].Cells[0].Value.ToString())
+                    lbl_nbr_fact.Text = lbl_mt_global.Text = "0";
                 txt_id_fact.Text = lst_facture.Rows[r].Cells[0].Value.ToString();
                 txt_num_fact.Text = lst_facture.Rows[r].Cells[1].Value.ToString();
                 txt_date_fact.Value = (DateTime)lst_facture.Rows[r].Cells[2].Value;
@@ -224,9 +225,11 @@ namespace medicus
                 for(int i = 0;i<lst_lig_fact.RowCount;i++)
                 {
                     l = new Ligne_facture();
-                    // Cell 0 stays an empty string until "Générer N° Ligne" has been run, and
-                    // long.Parse throws on it. The catch then stops the save after the old lines
-                    // have already been deleted.
+                    // Cell 0 stays an empty string until "Générer N° Ligne" has been run; such a
+                    // line takes the number that button gives it, so long.Parse cannot throw
+                    // after the old lines have been deleted.
+                    if(lst_lig_fact.Rows[i].Cells[0].Value.ToString() == "")
+                        lst_lig_fact.Rows[i].Cells[0].Value = i+1;
                     l.Num_ligne = long.Parse(lst_lig_fact.Rows[i].Cells[0].Value.ToString());
                     l.Num_fact = lst_lig_fact.Rows[i].Cells[1].Value.ToString();
                     l.Num_fs = lst_lig_fact.Rows[i].Cells[2].Value.ToString();

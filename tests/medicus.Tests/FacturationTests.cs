@@ -226,6 +226,76 @@ namespace medicus.Tests
             f.Close();
         }
 
+        [Fact]
+        public void BordereauCliqueDeNouveauGardeCompteTotalEtLimite()
+        {
+            Referentiel();
+            Prestations();
+            Ecran.Executer("insert into bordereau values (1, 'B1', '2026-12-01', '11/2026', '2026-12-02', 1)");
+            FormLigneBordereau f = Ecran.Ouvrir(new FormLigneBordereau());
+            DataGridView lignes = (DataGridView)Ecran.Champ(f, "lst_lig_br");
+            ((NumericUpDown)Ecran.Champ(f, "lbl_nb_fact_max")).Value = 1;
+            Grille(f, "lst_bord", 0, "OnCellClick");
+            Ecran.Cliquer(f, "btn_lst_prest");
+            Grille(f, "lst_prest", 1, "OnCellDoubleClick");
+            Grille(f, "lst_bord", 0, "OnCellClick");
+            Assert.Equal("1", ((Control)Ecran.Champ(f, "lbl_nbr_fact")).Text);
+            Assert.Equal("120,50 MAD", ((Control)Ecran.Champ(f, "lbl_aff_mt")).Text);
+            Grille(f, "lst_prest", 0, "OnCellDoubleClick");
+            Assert.Equal(1, lignes.RowCount);
+            Assert.Contains("Vous avez dépassé le nombre de factures autorisées par Bordereau !!!", Ecran.Messages);
+            f.Close();
+        }
+
+        [Fact]
+        public void BordereauEnregistreSansNumerotationGardeLesLignes()
+        {
+            Referentiel();
+            Prestations();
+            Ecran.Executer("insert into bordereau values (1, 'B1', '2026-12-01', '11/2026', '2026-12-02', 1)");
+            FormLigneBordereau f = Ecran.Ouvrir(new FormLigneBordereau());
+            Grille(f, "lst_bord", 0, "OnCellClick");
+            Ecran.Cliquer(f, "btn_lst_prest");
+            Grille(f, "lst_prest", 0, "OnCellDoubleClick");
+            Ecran.Cliquer(f, "btn_generer_ligne");
+            Ecran.Cliquer(f, "btn_generer_num_facture");
+            Ecran.Cliquer(f, "btn_enregistrer");
+            // A line added to the stored one, saved without numbering again.
+            Grille(f, "lst_prest", 2, "OnCellDoubleClick");
+            Ecran.Cliquer(f, "btn_enregistrer");
+            Assert.Contains("2 Factures enregistrées avec succès", Ecran.Messages);
+            Assert.Equal("1 PEC1|2 PEC3", Ecran.Valeur("select string_agg(num_ligne || ' ' || num_pec, '|' order by num_ligne) from ligne_bordereau where id_br=1"));
+            f.Close();
+        }
+
+        [Fact]
+        public void FactureCliqueeDeNouveauEtEnregistreeSansNumerotation()
+        {
+            Referentiel();
+            Prestations();
+            Ecran.Executer("insert into facture values (1, 'F1', '2026-12-01', '11/2026', '2026-12-02', 1)");
+            FormLigneFacture f = Ecran.Ouvrir(new FormLigneFacture());
+            DataGridView lignes = (DataGridView)Ecran.Champ(f, "lst_lig_fact");
+            Grille(f, "lst_facture", 0, "OnCellClick");
+            Ecran.Cliquer(f, "btn_lst_prest");
+            Grille(f, "lst_prest", 0, "OnCellDoubleClick");
+            Ecran.Cliquer(f, "btn_generer_ligne");
+            Ecran.Cliquer(f, "btn_enregistrer");
+            ((NumericUpDown)Ecran.Champ(f, "lbl_nb_fact_max")).Value = 2;
+            Grille(f, "lst_prest", 1, "OnCellDoubleClick");
+            Grille(f, "lst_facture", 0, "OnCellClick");
+            Assert.Equal("2", ((Control)Ecran.Champ(f, "lbl_nbr_fact")).Text);
+            Assert.Equal("300,00 MAD", ((Control)Ecran.Champ(f, "lbl_aff_mt")).Text);
+            Grille(f, "lst_prest", 0, "OnCellDoubleClick");
+            Assert.Equal(2, lignes.RowCount);
+            Assert.Contains("Vous avez dépassé le nombre de factures autorisées par Bordereau !!!", Ecran.Messages);
+            // The second line was never numbered: both lines are stored.
+            Ecran.Cliquer(f, "btn_enregistrer");
+            Assert.Contains("2 Consultations enregistrées avec succès", Ecran.Messages);
+            Assert.Equal("1|2", Ecran.Valeur("select string_agg(num_ligne::text, '|' order by num_ligne) from ligne_facture where id_fact=1"));
+            f.Close();
+        }
+
         [Theory]
         [InlineData("1", "un Dirhams")]
         [InlineData("17", "dix-sept Dirhams")]
