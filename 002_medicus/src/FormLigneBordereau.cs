@@ -151,10 +151,10 @@ namespace medicus
 		{
 			try
 			{
-				// Adding is refused once the count equals the spin box value. lbl_nbr_fact always
+				// Adding is refused once the count reaches the spin box value. lbl_nbr_fact always
 				// holds the grid row count, because the RowsAdded and RowsRemoved handlers rewrite
 				// it.
-				if (int.Parse(lbl_nbr_fact.Text) == int.Parse(lbl_nb_fact_max.Value.ToString()))
+				if (int.Parse(lbl_nbr_fact.Text) >= int.Parse(lbl_nb_fact_max.Value.ToString()))
 				{
 					Data.AfficherMessage("Vous avez dépassé le nombre de factures autorisées par Bordereau !!!", "exc");
 					return;
@@ -175,10 +175,10 @@ namespace medicus
 				lst_lig_br.Columns[6].DefaultCellStyle.Format = "c";
 				lst_lig_br.Rows[lst_lig_br.RowCount - 1].Selected = true;
 				lst_lig_br.FirstDisplayedScrollingRowIndex = lst_lig_br.RowCount - 1;
-				// The running total is kept as text and read back with float.Parse, both in the
+				// The running total is kept as text and read back with double.Parse, both in the
 				// current culture, e.g. "120.5" plus 80 gives "200.5".
-				lbl_mt_global.Text = (float.Parse(lst_prest.Rows[I].Cells[6].Value.ToString())
-					+ float.Parse(lbl_mt_global.Text)).ToString();
+				lbl_mt_global.Text = (double.Parse(lst_prest.Rows[I].Cells[6].Value.ToString())
+					+ double.Parse(lbl_mt_global.Text)).ToString();
 
 			}
 			catch (Exception E)
@@ -196,11 +196,11 @@ namespace medicus
 				int I = lst_lig_br.CurrentRow.Index;
 
 				// The amount is read before RemoveAt, because the row is gone afterwards.
-				float M = float.Parse(lst_lig_br.Rows[I].Cells[6].Value.ToString());
+				double M = double.Parse(lst_lig_br.Rows[I].Cells[6].Value.ToString());
 				lst_lig_br.Rows.RemoveAt(I);
 
 				lbl_mt_global.Text =
-					(float.Parse(lbl_mt_global.Text) - M).ToString();
+					(double.Parse(lbl_mt_global.Text) - M).ToString();
 			}
 			catch (Exception E)
 			{
@@ -341,7 +341,7 @@ namespace medicus
 					L[I][5], L[I][6], L[I][7]);
 					// The (float) cast unboxes, so the stored amount must come back as a single; a
 					// double or decimal value throws InvalidCastException here.
-					lbl_mt_global.Text = ((float)L[I][6] + float.Parse(lbl_mt_global.Text)).ToString();
+					lbl_mt_global.Text = ((float)L[I][6] + double.Parse(lbl_mt_global.Text)).ToString();
 
 				}
 				lst_lig_br.Columns[6].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
@@ -407,7 +407,7 @@ namespace medicus
 		{
 			// lbl_mt_global holds the raw sum; this label, at the same place, shows it as
 			// currency.
-			lbl_aff_mt.Text = float.Parse(lbl_mt_global.Text).ToString("c");
+			lbl_aff_mt.Text = double.Parse(lbl_mt_global.Text).ToString("c");
 		}
 
 		void Btn_imprimer_bordClick(object sender, EventArgs e)
@@ -478,7 +478,7 @@ namespace medicus
 				numbr.InnerText = txt_num_br.Text + " | Date : " + txt_date_br.Text;
 				References.AppendChild(numbr);
 
-				float Montant = 0;
+				double Montant = 0;
 				// Pass -1 writes the header row as a first "ligne" element, with the same shape as
 				// the data rows, for the stylesheet.
 				for (int I = -1; I < lst_lig_br.RowCount; I++)
@@ -554,7 +554,7 @@ namespace medicus
 							// culture currency format.
 							amontant.InnerText = float.Parse(lst_lig_br.Rows[I].Cells[6].Value.ToString()).ToString("F2");
 							Ligne.AppendChild(amontant);
-							Montant = Montant + float.Parse(lst_lig_br.Rows[I].Cells[6].Value.ToString());
+							Montant = Montant + double.Parse(lst_lig_br.Rows[I].Cells[6].Value.ToString());
 						}
 
 					}
@@ -564,7 +564,7 @@ namespace medicus
 				Document.AppendChild(Totaux);
 
 				XmlNode totlettre = xmlDoc.CreateElement("totlettre");
-				// The amount in words is built from the float text in the current culture.
+				// The amount in words is built from the number text in the current culture.
 				totlettre.InnerText = SingletonFonction.Instance.formatlit((Montant.ToString()), "Dirhams", "Centimes");
 				Totaux.AppendChild(totlettre);
 
@@ -661,8 +661,8 @@ namespace medicus
 									lst_prest.Rows[I].Cells[5].Value.ToString(),
 									lst_prest.Rows[I].Cells[6].Value,
 									txt_id_br.Text);
-					lbl_mt_global.Text = (float.Parse(lst_prest.Rows[I].Cells[6].Value.ToString())
-						+ float.Parse(lbl_mt_global.Text)).ToString();
+					lbl_mt_global.Text = (double.Parse(lst_prest.Rows[I].Cells[6].Value.ToString())
+						+ double.Parse(lbl_mt_global.Text)).ToString();
 				}
 				lst_lig_br.Columns[6].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
 				lst_lig_br.Columns[6].DefaultCellStyle.Format = "c";

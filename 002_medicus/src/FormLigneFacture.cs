@@ -90,7 +90,7 @@ namespace medicus
             {
                 // The cap compares lbl_nbr_fact, which the RowsAdded and RowsRemoved handlers keep
                 // equal to the grid row count, with the NumericUpDown limit (25 by default).
-                if(int.Parse(lbl_nbr_fact.Text) == int.Parse(lbl_nb_fact_max.Value.ToString()))
+                if(int.Parse(lbl_nbr_fact.Text) >= int.Parse(lbl_nb_fact_max.Value.ToString()))
                 {
                     Data.AfficherMessage("Vous avez dépassé le nombre de factures autorisées par Bordereau !!!","exc");
                     return;
@@ -112,10 +112,10 @@ namespace medicus
                 lst_lig_fact.Columns[6].DefaultCellStyle.Format="c";
                 lst_lig_fact.Rows[lst_lig_fact.RowCount - 1].Selected = true;
                 lst_lig_fact.FirstDisplayedScrollingRowIndex = lst_lig_fact.RowCount - 1;
-                // The running total lives as plain float text in lbl_mt_global and is parsed back
+                // The running total lives as plain number text in lbl_mt_global and is parsed back
                 // on every change. For example, "150" plus a 75.5 service gives "225.5".
-                lbl_mt_global.Text = (float.Parse(lst_prest.Rows[r].Cells[6].Value.ToString()) +
-                 float.Parse(lbl_mt_global.Text)).ToString();
+                lbl_mt_global.Text = (double.Parse(lst_prest.Rows[r].Cells[6].Value.ToString()) +
+                 double.Parse(lbl_mt_global.Text)).ToString();
             
             }
             catch(Exception exc)
@@ -155,7 +155,7 @@ namespace medicus
         {
             // This refreshes the currency display whenever the raw total changes, including the
             // resets to "0".
-            lbl_aff_mt.Text = float.Parse(lbl_mt_global.Text).ToString("c");
+            lbl_aff_mt.Text = double.Parse(lbl_mt_global.Text).ToString("c");
         }
         
         void Lst_lig_factCellDoubleClick(object sender, DataGridViewCellEventArgs e)
@@ -163,10 +163,10 @@ namespace medicus
             try
             {
                 int r = lst_lig_fact.CurrentRow.Index;
-                float mt = float.Parse(lst_lig_fact.Rows[r].Cells[6].Value.ToString());
+                double mt = double.Parse(lst_lig_fact.Rows[r].Cells[6].Value.ToString());
                 lst_lig_fact.Rows.RemoveAt(r);
                 // The amount is read before RemoveAt, because the row no longer exists afterwards.
-                lbl_mt_global.Text = (float.Parse(lbl_mt_global.Text) - mt).ToString();
+                lbl_mt_global.Text = (double.Parse(lbl_mt_global.Text) - mt).ToString();
             }
             catch(Exception exc)
             {
@@ -292,7 +292,7 @@ namespace medicus
                         // The unboxing cast needs column 6 to hold a System.Single. Any other
                         // stored type throws InvalidCastException.
                         lbl_mt_global.Text = ((float)dr[i][6] + 
-                               float.Parse(lbl_mt_global.Text)).ToString();
+                               double.Parse(lbl_mt_global.Text)).ToString();
 
                 }
                 lst_lig_fact.Columns[6].DefaultCellStyle.Alignment =
@@ -370,7 +370,7 @@ namespace medicus
                 references.AppendChild(numcons);
             
 
-                float mttot=0;
+                double mttot=0;
                 // Index -1 emits the header "ligne" with the column titles before the data rows.
                 // Both use the same element names.
                 for(int i=-1;i<lst_lig_fact.RowCount;i++)
@@ -430,7 +430,7 @@ namespace medicus
                         XmlNode montant = xmldoc.CreateElement("montant");
                         montant.InnerText = float.Parse(lst_lig_fact.Rows[i].Cells[6].Value.ToString()).ToString("F2"); 
                         ligne.AppendChild(montant);
-                        mttot+=float.Parse(lst_lig_fact.Rows[i].Cells[6].Value.ToString());
+                        mttot+=double.Parse(lst_lig_fact.Rows[i].Cells[6].Value.ToString());
                     }
               
                 }
@@ -542,8 +542,8 @@ namespace medicus
                     lst_prest.Rows[j].Cells[5].Value.ToString(),
                     lst_prest.Rows[j].Cells[6].Value,
                     txt_id_fact.Text);
-                    lbl_mt_global.Text = (float.Parse(lst_prest.Rows[j].Cells[6].Value.ToString()) +
-                     float.Parse(lbl_mt_global.Text)).ToString();
+                    lbl_mt_global.Text = (double.Parse(lst_prest.Rows[j].Cells[6].Value.ToString()) +
+                     double.Parse(lbl_mt_global.Text)).ToString();
                 }
                 lst_lig_fact.Columns[6].DefaultCellStyle.Alignment =
                     DataGridViewContentAlignment.MiddleRight;
