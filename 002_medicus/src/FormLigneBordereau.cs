@@ -104,9 +104,10 @@ namespace medicus
 			try
 			{
 				int I = lst_bord.CurrentRow.Index;
-				// The totals are reset before the id is written, because a change of txt_id_br
-				// clears the picked lines.
-				lbl_nbr_fact.Text = lbl_mt_global.Text = "0";
+				// The totals are reset before a new id is written, because a change of txt_id_br
+				// clears the picked lines; the slip shown clicked again keeps its lines and totals.
+				if (txt_id_br.Text != lst_bord.Rows[I].Cells[0].Value.ToString())
+					lbl_nbr_fact.Text = lbl_mt_global.Text = "0";
 				txt_id_br.Text = lst_bord.Rows[I].Cells[0].Value.ToString();
 				txt_num_br.Text = lst_bord.Rows[I].Cells[1].Value.ToString();
 				txt_date_br.Value = (DateTime)lst_bord.Rows[I].Cells[2].Value;
@@ -150,10 +151,10 @@ namespace medicus
 		{
 			try
 			{
-				// Adding is refused once the count equals the spin box value. lbl_nbr_fact always
+				// Adding is refused once the count reaches the spin box value. lbl_nbr_fact always
 				// holds the grid row count, because the RowsAdded and RowsRemoved handlers rewrite
 				// it.
-				if (int.Parse(lbl_nbr_fact.Text) == int.Parse(lbl_nb_fact_max.Value.ToString()))
+				if (int.Parse(lbl_nbr_fact.Text) >= int.Parse(lbl_nb_fact_max.Value.ToString()))
 				{
 					Data.AfficherMessage("Vous avez dépassé le nombre de factures autorisées par Bordereau !!!", "exc");
 					return;
@@ -174,10 +175,10 @@ namespace medicus
 				lst_lig_br.Columns[6].DefaultCellStyle.Format = "c";
 				lst_lig_br.Rows[lst_lig_br.RowCount - 1].Selected = true;
 				lst_lig_br.FirstDisplayedScrollingRowIndex = lst_lig_br.RowCount - 1;
-				// The running total is kept as text and read back with float.Parse, both in the
+				// The running total is kept as text and read back with double.Parse, both in the
 				// current culture, e.g. "120.5" plus 80 gives "200.5".
-				lbl_mt_global.Text = (float.Parse(lst_prest.Rows[I].Cells[6].Value.ToString())
-					+ float.Parse(lbl_mt_global.Text)).ToString();
+				lbl_mt_global.Text = (double.Parse(lst_prest.Rows[I].Cells[6].Value.ToString())
+					+ double.Parse(lbl_mt_global.Text)).ToString();
 
 			}
 			catch (Exception E)
@@ -195,11 +196,11 @@ namespace medicus
 				int I = lst_lig_br.CurrentRow.Index;
 
 				// The amount is read before RemoveAt, because the row is gone afterwards.
-				float M = float.Parse(lst_lig_br.Rows[I].Cells[6].Value.ToString());
+				double M = double.Parse(lst_lig_br.Rows[I].Cells[6].Value.ToString());
 				lst_lig_br.Rows.RemoveAt(I);
 
 				lbl_mt_global.Text =
-					(float.Parse(lbl_mt_global.Text) - M).ToString();
+					(double.Parse(lbl_mt_global.Text) - M).ToString();
 			}
 			catch (Exception E)
 			{
@@ -274,8 +275,11 @@ namespace medicus
 				{
 
 					Eb = new Ligne_bordereau();
-					// Cells 0 and 1 stay empty until the two numbering buttons have run.
-					// long.Parse on an empty line number throws here, after the delete.
+					// Cells 0 and 1 stay empty until the two numbering buttons have run. A line
+					// not yet numbered takes the number the numbering button gives it, so the parse
+					// cannot throw here, after the delete.
+					if (lst_lig_br.Rows[I].Cells[0].Value.ToString() == "")
+						lst_lig_br.Rows[I].Cells[0].Value = (I + 1);
 					Eb.Num_ligne = long.Parse(lst_lig_br.Rows[I].Cells[0].Value.ToString());
 					Eb.Num_fact = lst_lig_br.Rows[I].Cells[1].Value.ToString();
 					Eb.Num_fs = lst_lig_br.Rows[I].Cells[2].Value.ToString();
@@ -337,7 +341,7 @@ namespace medicus
 					L[I][5], L[I][6], L[I][7]);
 					// The (float) cast unboxes, so the stored amount must come back as a single; a
 					// double or decimal value throws InvalidCastException here.
-					lbl_mt_global.Text = ((float)L[I][6] + float.Parse(lbl_mt_global.Text)).ToString();
+					lbl_mt_global.Text = ((float)L[I][6] + double.Parse(lbl_mt_global.Text)).ToString();
 
 				}
 				lst_lig_br.Columns[6].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
@@ -403,7 +407,7 @@ namespace medicus
 		{
 			// lbl_mt_global holds the raw sum; this label, at the same place, shows it as
 			// currency.
-			lbl_aff_mt.Text = float.Parse(lbl_mt_global.Text).ToString("c");
+			lbl_aff_mt.Text = double.Parse(lbl_mt_global.Text).ToString("c");
 		}
 
 		void Btn_imprimer_bordClick(object sender, EventArgs e)
@@ -474,7 +478,7 @@ namespace medicus
 				numbr.InnerText = txt_num_br.Text + " | Date : " + txt_date_br.Text;
 				References.AppendChild(numbr);
 
-				float Montant = 0;
+				double Montant = 0;
 				// Pass -1 writes the header row as a first "ligne" element, with the same shape as
 				// the data rows, for the stylesheet.
 				for (int I = -1; I < lst_lig_br.RowCount; I++)
@@ -550,7 +554,7 @@ namespace medicus
 							// culture currency format.
 							amontant.InnerText = float.Parse(lst_lig_br.Rows[I].Cells[6].Value.ToString()).ToString("F2");
 							Ligne.AppendChild(amontant);
-							Montant = Montant + float.Parse(lst_lig_br.Rows[I].Cells[6].Value.ToString());
+							Montant = Montant + double.Parse(lst_lig_br.Rows[I].Cells[6].Value.ToString());
 						}
 
 					}
@@ -560,7 +564,7 @@ namespace medicus
 				Document.AppendChild(Totaux);
 
 				XmlNode totlettre = xmlDoc.CreateElement("totlettre");
-				// The amount in words is built from the float text in the current culture.
+				// The amount in words is built from the number text in the current culture.
 				totlettre.InnerText = SingletonFonction.Instance.formatlit((Montant.ToString()), "Dirhams", "Centimes");
 				Totaux.AppendChild(totlettre);
 
@@ -622,8 +626,7 @@ namespace medicus
 		{
 			try
 			{
-				// The progress bar maximum follows the row count shown; the save sets it again,
-				// as a click on the slip shown resets the count to 0 while the lines stay.
+				// The progress bar maximum follows the row count shown; the save sets it again.
 				prg_barre.Maximum = int.Parse(lbl_nbr_fact.Text);
 			}
 			catch (Exception E)
@@ -658,8 +661,8 @@ namespace medicus
 									lst_prest.Rows[I].Cells[5].Value.ToString(),
 									lst_prest.Rows[I].Cells[6].Value,
 									txt_id_br.Text);
-					lbl_mt_global.Text = (float.Parse(lst_prest.Rows[I].Cells[6].Value.ToString())
-						+ float.Parse(lbl_mt_global.Text)).ToString();
+					lbl_mt_global.Text = (double.Parse(lst_prest.Rows[I].Cells[6].Value.ToString())
+						+ double.Parse(lbl_mt_global.Text)).ToString();
 				}
 				lst_lig_br.Columns[6].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
 				lst_lig_br.Columns[6].DefaultCellStyle.Format = "c";

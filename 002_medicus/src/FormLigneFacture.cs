@@ -43,9 +43,10 @@ namespace medicus
             try
             {
                 int r = lst_facture.CurrentRow.Index;
-                // These resets happen before txt_id_fact changes, so the counter and total restart
-                // even when the same invoice is clicked again.
-                lbl_nbr_fact.Text = lbl_mt_global.Text = "0";
+                // These resets happen before txt_id_fact changes, which clears the pending lines;
+                // the invoice shown clicked again keeps its lines, counter and total.
+                if(txt_id_fact.Text != lst_facture.Rows[r].Cells[0].Value.ToString())
+                    lbl_nbr_fact.Text = lbl_mt_global.Text = "0";
                 txt_id_fact.Text = lst_facture.Rows[r].Cells[0].Value.ToString();
                 txt_num_fact.Text = lst_facture.Rows[r].Cells[1].Value.ToString();
                 txt_date_fact.Value = (DateTime)lst_facture.Rows[r].Cells[2].Value;
@@ -89,7 +90,7 @@ namespace medicus
             {
                 // The cap compares lbl_nbr_fact, which the RowsAdded and RowsRemoved handlers keep
                 // equal to the grid row count, with the NumericUpDown limit (25 by default).
-                if(int.Parse(lbl_nbr_fact.Text) == int.Parse(lbl_nb_fact_max.Value.ToString()))
+                if(int.Parse(lbl_nbr_fact.Text) >= int.Parse(lbl_nb_fact_max.Value.ToString()))
                 {
                     Data.AfficherMessage("Vous avez dépassé le nombre de factures autorisées par Bordereau !!!","exc");
                     return;
@@ -111,10 +112,10 @@ namespace medicus
                 lst_lig_fact.Columns[6].DefaultCellStyle.Format="c";
                 lst_lig_fact.Rows[lst_lig_fact.RowCount - 1].Selected = true;
                 lst_lig_fact.FirstDisplayedScrollingRowIndex = lst_lig_fact.RowCount - 1;
-                // The running total lives as plain float text in lbl_mt_global and is parsed back
+                // The running total lives as plain number text in lbl_mt_global and is parsed back
                 // on every change. For example, "150" plus a 75.5 service gives "225.5".
-                lbl_mt_global.Text = (float.Parse(lst_prest.Rows[r].Cells[6].Value.ToString()) +
-                 float.Parse(lbl_mt_global.Text)).ToString();
+                lbl_mt_global.Text = (double.Parse(lst_prest.Rows[r].Cells[6].Value.ToString()) +
+                 double.Parse(lbl_mt_global.Text)).ToString();
             
             }
             catch(Exception exc)
@@ -154,7 +155,7 @@ namespace medicus
         {
             // This refreshes the currency display whenever the raw total changes, including the
             // resets to "0".
-            lbl_aff_mt.Text = float.Parse(lbl_mt_global.Text).ToString("c");
+            lbl_aff_mt.Text = double.Parse(lbl_mt_global.Text).ToString("c");
         }
         
         void Lst_lig_factCellDoubleClick(object sender, DataGridViewCellEventArgs e)
@@ -162,10 +163,10 @@ namespace medicus
             try
             {
                 int r = lst_lig_fact.CurrentRow.Index;
-                float mt = float.Parse(lst_lig_fact.Rows[r].Cells[6].Value.ToString());
+                double mt = double.Parse(lst_lig_fact.Rows[r].Cells[6].Value.ToString());
                 lst_lig_fact.Rows.RemoveAt(r);
                 // The amount is read before RemoveAt, because the row no longer exists afterwards.
-                lbl_mt_global.Text = (float.Parse(lbl_mt_global.Text) - mt).ToString();
+                lbl_mt_global.Text = (double.Parse(lbl_mt_global.Text) - mt).ToString();
             }
             catch(Exception exc)
             {
@@ -224,9 +225,11 @@ namespace medicus
                 for(int i = 0;i<lst_lig_fact.RowCount;i++)
                 {
                     l = new Ligne_facture();
-                    // Cell 0 stays an empty string until "Générer N° Ligne" has been run, and
-                    // long.Parse throws on it. The catch then stops the save after the old lines
-                    // have already been deleted.
+                    // Cell 0 stays an empty string until "Générer N° Ligne" has been run; such a
+                    // line takes the number that button gives it, so long.Parse cannot throw
+                    // after the old lines have been deleted.
+                    if(lst_lig_fact.Rows[i].Cells[0].Value.ToString() == "")
+                        lst_lig_fact.Rows[i].Cells[0].Value = i+1;
                     l.Num_ligne = long.Parse(lst_lig_fact.Rows[i].Cells[0].Value.ToString());
                     l.Num_fact = lst_lig_fact.Rows[i].Cells[1].Value.ToString();
                     l.Num_fs = lst_lig_fact.Rows[i].Cells[2].Value.ToString();
@@ -289,7 +292,7 @@ namespace medicus
                         // The unboxing cast needs column 6 to hold a System.Single. Any other
                         // stored type throws InvalidCastException.
                         lbl_mt_global.Text = ((float)dr[i][6] + 
-                               float.Parse(lbl_mt_global.Text)).ToString();
+                               double.Parse(lbl_mt_global.Text)).ToString();
 
                 }
                 lst_lig_fact.Columns[6].DefaultCellStyle.Alignment =
@@ -367,7 +370,7 @@ namespace medicus
                 references.AppendChild(numcons);
             
 
-                float mttot=0;
+                double mttot=0;
                 // Index -1 emits the header "ligne" with the column titles before the data rows.
                 // Both use the same element names.
                 for(int i=-1;i<lst_lig_fact.RowCount;i++)
@@ -427,7 +430,7 @@ namespace medicus
                         XmlNode montant = xmldoc.CreateElement("montant");
                         montant.InnerText = float.Parse(lst_lig_fact.Rows[i].Cells[6].Value.ToString()).ToString("F2"); 
                         ligne.AppendChild(montant);
-                        mttot+=float.Parse(lst_lig_fact.Rows[i].Cells[6].Value.ToString());
+                        mttot+=double.Parse(lst_lig_fact.Rows[i].Cells[6].Value.ToString());
                     }
               
                 }
@@ -539,8 +542,8 @@ namespace medicus
                     lst_prest.Rows[j].Cells[5].Value.ToString(),
                     lst_prest.Rows[j].Cells[6].Value,
                     txt_id_fact.Text);
-                    lbl_mt_global.Text = (float.Parse(lst_prest.Rows[j].Cells[6].Value.ToString()) +
-                     float.Parse(lbl_mt_global.Text)).ToString();
+                    lbl_mt_global.Text = (double.Parse(lst_prest.Rows[j].Cells[6].Value.ToString()) +
+                     double.Parse(lbl_mt_global.Text)).ToString();
                 }
                 lst_lig_fact.Columns[6].DefaultCellStyle.Alignment =
                     DataGridViewContentAlignment.MiddleRight;
