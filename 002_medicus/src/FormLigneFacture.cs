@@ -348,16 +348,15 @@ namespace medicus
                     long.Parse(txt_code_ent.Text).ToString();
                 ds = Data.OrdreSqlDataSet(requete);
                 // If several rows match, the last one wins. If none match, the four elements are
-                // appended empty. A DBNull prints as empty text through ToString, but the two
-                // direct string casts throw on it.
+                // appended empty. A DBNull prints as empty text through ToString.
                 foreach(DataRow dr in ds.Tables[0].Rows)
                 {
                     refps.InnerText = dr["nom_rs_ps"]?.ToString() + 
                         " | Code:" + dr["code_conv"]?.ToString();
                     specps.InnerText = dr["nature_ps"]?.ToString() + 
                         " : " + dr["specialite_pra"]?.ToString();
-                    refclient.InnerText = (string)dr["nom_org_comp"];
-                    adresseclient.InnerText = (string)dr["adresse_org"];
+                    refclient.InnerText = dr["nom_org_comp"]?.ToString();
+                    adresseclient.InnerText = dr["adresse_org"]?.ToString();
                 }
                 references.AppendChild(refps);
                 references.AppendChild(specps);
