@@ -16,7 +16,7 @@ su postgres -c "psql -tAc \"SELECT 1 FROM pg_roles WHERE rolname='medicus'\"" | 
 su postgres -c "psql -tAc \"SELECT 1 FROM pg_database WHERE datname='medicus'\"" | grep -q 1 \
     || su postgres -c "createdb -O medicus -E UTF8 -T template0 medicus"
 PGPASSWORD=medicus psql -h 127.0.0.1 -U medicus -d medicus -q -v ON_ERROR_STOP=1 \
-    -c "SET client_min_messages = warning" -f 002_medicus/sql/medicus.sql
+    -c "SET client_min_messages = warning" -f medicus/sql/medicus.sql
 # Printer stand-in (stubs/Imprimante): CUPS with the queue "medicus", made the default, whose
 # backend keeps each job as /tmp/impression/job-<n>.
 install -m 755 stubs/Imprimante/medicus-imprimante /usr/lib/cups/backend/medicus-imprimante

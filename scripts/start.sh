@@ -2,8 +2,8 @@
 # Builds and starts Medicus from its output folder (PostgreSQL running, schema loaded by setup.sh).
 set -euo pipefail
 cd "$(dirname "$0")/.."
-dotnet build 002_medicus -nologo -v q
+dotnet build medicus -nologo -v q
 preload=$(sh stubs/Modem/preload.sh)
-cd 002_medicus/bin/Debug
+cd medicus/bin/Debug
 if [ -z "${DISPLAY:-}" ]; then lanceur="xvfb-run -a"; else lanceur=""; fi
 LD_PRELOAD="$preload" MONO_IOMAP=all LANG=fr_MA.UTF-8 $lanceur mono medicus.exe
