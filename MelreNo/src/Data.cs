@@ -2118,17 +2118,16 @@ namespace MelreNo
         public static DataSet Requete(string[] ordresql)
         {
             
-            string[] ordresqlfinal = ordresql;
-            string ordresqlfinal2 = ordresqlfinal[0];
+            string ordresqlfinal = ordresql[0];
             Dictionary<string, object> parametres = new Dictionary<string, object>();
             
-            for (int i=1; i< ordresqlfinal.Length; i++)
+            for (int i=1; i< ordresql.Length; i++)
             {
-            if (ordresqlfinal[i].Substring(0,5) == "<nbr>")
-            parametres.Add("@" + (i-1).ToString(), decimal.Parse(ordresqlfinal[i].Substring(5,ordresqlfinal[i].Length - 5), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture));
+            if (ordresql[i].Substring(0,5) == "<nbr>")
+            parametres.Add("@" + (i-1).ToString(), decimal.Parse(ordresql[i].Substring(5,ordresql[i].Length - 5), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture));
 
-            if (ordresqlfinal[i].Substring(0,5) == "<txt>")
-            parametres.Add("@" + (i - 1).ToString(), ordresqlfinal[i].Substring(5,ordresqlfinal[i].Length - 5));
+            if (ordresql[i].Substring(0,5) == "<txt>")
+            parametres.Add("@" + (i - 1).ToString(), ordresql[i].Substring(5,ordresql[i].Length - 5));
             
             }
             
@@ -2138,7 +2137,7 @@ namespace MelreNo
             {
                   try
                   {
-                          MySqlCommand maCommande = new MySqlCommand(ordresqlfinal2, mysqlcon);
+                          MySqlCommand maCommande = new MySqlCommand(ordresqlfinal, mysqlcon);
                           foreach (KeyValuePair<string, object> p in parametres) maCommande.Parameters.AddWithValue(p.Key, p.Value);
                           MySqlDataAdapter monAdaptateur = new MySqlDataAdapter(maCommande);
                           monAdaptateur.Fill(monDataSet, "Resultat");
@@ -2157,7 +2156,7 @@ namespace MelreNo
                             {
                                 try
                                 {
-                                OleDbCommand maCommande2 = new OleDbCommand(ordresqlfinal2, accesscon);
+                                OleDbCommand maCommande2 = new OleDbCommand(ordresqlfinal, accesscon);
                                 foreach (KeyValuePair<string, object> p in parametres) maCommande2.Parameters.AddWithValue(p.Key, p.Value);
                                 OleDbDataAdapter monAdaptateur2 = new OleDbDataAdapter(maCommande2);
                                 monAdaptateur2.Fill(monDataSet, "Resultat");
@@ -2176,7 +2175,7 @@ namespace MelreNo
                         try
                         {
                                 
-                                NpgsqlCommand maCommande3 = new NpgsqlCommand(ordresqlfinal2, pgsqlcon);
+                                NpgsqlCommand maCommande3 = new NpgsqlCommand(ordresqlfinal, pgsqlcon);
                                 foreach (KeyValuePair<string, object> p in parametres) maCommande3.Parameters.AddWithValue(p.Key, p.Value);
                                 NpgsqlDataAdapter monAdaptateur3 = new NpgsqlDataAdapter(maCommande3);
                                 monAdaptateur3.Fill(monDataSet, "Resultat");
@@ -2198,7 +2197,7 @@ namespace MelreNo
                             {
                         
                            
-                                SqlCommand maCommande4 = new SqlCommand(ordresqlfinal2, sqlservercon);
+                                SqlCommand maCommande4 = new SqlCommand(ordresqlfinal, sqlservercon);
                                 foreach (KeyValuePair<string, object> p in parametres) maCommande4.Parameters.AddWithValue(p.Key, p.Value);
                                 SqlDataAdapter monAdaptateur4 = new SqlDataAdapter(maCommande4);
                                 monAdaptateur4.Fill(monDataSet, "Resultat");
