@@ -162,15 +162,15 @@ namespace medicus
                 }
 
                 XmlDocument xmlDocument = new XmlDocument();
-                XmlNode node = xmlDocument.CreateElement("document");
-                xmlDocument.AppendChild(node);
-                XmlNode node2 = xmlDocument.CreateElement("titres");
-                node.AppendChild(node2);
-                XmlNode xmlNode = xmlDocument.CreateElement("titre");
+                XmlNode nodeDocument = xmlDocument.CreateElement("document");
+                xmlDocument.AppendChild(nodeDocument);
+                XmlNode nodeTitres = xmlDocument.CreateElement("titres");
+                nodeDocument.AppendChild(nodeTitres);
+                XmlNode nodeTitre = xmlDocument.CreateElement("titre");
                 // The report title is whatever the last search or grouping put in the result box
                 // caption.
-                xmlNode.InnerText = this.grp_resultat.Text;
-                node2.AppendChild(xmlNode);
+                nodeTitre.InnerText = this.grp_resultat.Text;
+                nodeTitres.AppendChild(nodeTitre);
 
                 // Starting at -1 adds one extra pass that writes the column headings as the first
                 // "ligne", ahead of the data rows.
@@ -178,42 +178,42 @@ namespace medicus
                 {
                     if (i == -1)
                     {
-                        XmlNode node3 = xmlDocument.CreateElement("ligne");
-                        node.AppendChild(node3);
-                        XmlNode xmlNode2 = xmlDocument.CreateElement("id_pat");
-                        xmlNode2.InnerText = "ID";
-                        node3.AppendChild(xmlNode2);
-                        XmlNode xmlNode3 = xmlDocument.CreateElement("identif");
-                        xmlNode3.InnerText = "Identifiant";
-                        node3.AppendChild(xmlNode3);
-                        XmlNode xmlNode4 = xmlDocument.CreateElement("nom_pre");
-                        xmlNode4.InnerText = "Patient";
-                        node3.AppendChild(xmlNode4);
-                        XmlNode xmlNode5 = xmlDocument.CreateElement("statut");
-                        xmlNode5.InnerText = "Statut";
-                        node3.AppendChild(xmlNode5);
-                        XmlNode xmlNode6 = xmlDocument.CreateElement("entite");
-                        xmlNode6.InnerText = "Entité";
-                        node3.AppendChild(xmlNode6);
-                    } else if (!(this.lst_res_filtre.Rows[i].Cells[0].Value.ToString() == "0"))
+                        XmlNode nodeLigne = xmlDocument.CreateElement("ligne");
+                        nodeDocument.AppendChild(nodeLigne);
+                        XmlNode nodeIdPat = xmlDocument.CreateElement("id_pat");
+                        nodeIdPat.InnerText = "ID";
+                        nodeLigne.AppendChild(nodeIdPat);
+                        XmlNode nodeIdentif = xmlDocument.CreateElement("identif");
+                        nodeIdentif.InnerText = "Identifiant";
+                        nodeLigne.AppendChild(nodeIdentif);
+                        XmlNode nodeNomPre = xmlDocument.CreateElement("nom_pre");
+                        nodeNomPre.InnerText = "Patient";
+                        nodeLigne.AppendChild(nodeNomPre);
+                        XmlNode nodeStatut = xmlDocument.CreateElement("statut");
+                        nodeStatut.InnerText = "Statut";
+                        nodeLigne.AppendChild(nodeStatut);
+                        XmlNode nodeEntite = xmlDocument.CreateElement("entite");
+                        nodeEntite.InnerText = "Entité";
+                        nodeLigne.AppendChild(nodeEntite);
+                    } else if (this.lst_res_filtre.Rows[i].Cells[0].Value.ToString() != "0")
                     {
-                        XmlNode node4 = xmlDocument.CreateElement("ligne");
-                        node.AppendChild(node4);
-                        XmlNode xmlNode7 = xmlDocument.CreateElement("id_pat");
-                        xmlNode7.InnerText = this.lst_res_filtre.Rows[i].Cells[0].Value.ToString();
-                        node4.AppendChild(xmlNode7);
-                        XmlNode xmlNode8 = xmlDocument.CreateElement("identif");
-                        xmlNode8.InnerText = this.lst_res_filtre.Rows[i].Cells[1].Value.ToString();
-                        node4.AppendChild(xmlNode8);
-                        XmlNode xmlNode9 = xmlDocument.CreateElement("nom_pre");
-                        xmlNode9.InnerText = this.lst_res_filtre.Rows[i].Cells[2].Value.ToString();
-                        node4.AppendChild(xmlNode9);
-                        XmlNode xmlNode10 = xmlDocument.CreateElement("statut");
-                        xmlNode10.InnerText = this.lst_res_filtre.Rows[i].Cells[3].Value.ToString();
-                        node4.AppendChild(xmlNode10);
-                        XmlNode xmlNode11 = xmlDocument.CreateElement("entite");
-                        xmlNode11.InnerText = this.lst_res_filtre.Rows[i].Cells[4].Value.ToString();
-                        node4.AppendChild(xmlNode11);
+                        XmlNode nodeLigne = xmlDocument.CreateElement("ligne");
+                        nodeDocument.AppendChild(nodeLigne);
+                        XmlNode nodeIdPat = xmlDocument.CreateElement("id_pat");
+                        nodeIdPat.InnerText = this.lst_res_filtre.Rows[i].Cells[0].Value.ToString();
+                        nodeLigne.AppendChild(nodeIdPat);
+                        XmlNode nodeIdentif = xmlDocument.CreateElement("identif");
+                        nodeIdentif.InnerText = this.lst_res_filtre.Rows[i].Cells[1].Value.ToString();
+                        nodeLigne.AppendChild(nodeIdentif);
+                        XmlNode nodeNomPre = xmlDocument.CreateElement("nom_pre");
+                        nodeNomPre.InnerText = this.lst_res_filtre.Rows[i].Cells[2].Value.ToString();
+                        nodeLigne.AppendChild(nodeNomPre);
+                        XmlNode nodeStatut = xmlDocument.CreateElement("statut");
+                        nodeStatut.InnerText = this.lst_res_filtre.Rows[i].Cells[3].Value.ToString();
+                        nodeLigne.AppendChild(nodeStatut);
+                        XmlNode nodeEntite = xmlDocument.CreateElement("entite");
+                        nodeEntite.InnerText = this.lst_res_filtre.Rows[i].Cells[4].Value.ToString();
+                        nodeLigne.AppendChild(nodeEntite);
                     }
                 }
 
@@ -225,13 +225,13 @@ namespace medicus
                 FonetDriver fonetDriver = FonetDriver.Make();
                 // Unlike the intermediate files, the PDF goes to the "impression" subfolder, built
                 // from an absolute path so the same path can be handed to the shell below.
-                string text = Directory.GetCurrentDirectory() + "\\impression\\report.pdf";
-                fonetDriver.Render("exportPDF.fo", text);
+                string chemin = Directory.GetCurrentDirectory() + "\\impression\\report.pdf";
+                fonetDriver.Render("exportPDF.fo", chemin);
                 // A document path as FileName makes the shell open the PDF with the application
                 // associated with the file type.
-                Process process = new Process { StartInfo = { FileName = text } };
+                Process process = new Process { StartInfo = { FileName = chemin } };
                 // Mono's shell execute does not pass a document on to xdg-open ("Access denied"): call it directly.
-                if (Environment.OSVersion.Platform == PlatformID.Unix) { process.StartInfo.Arguments = "\"" + text.Replace('\\', '/') + "\""; process.StartInfo.FileName = "xdg-open"; }
+                if (Environment.OSVersion.Platform == PlatformID.Unix) { process.StartInfo.Arguments = "\"" + chemin.Replace('\\', '/') + "\""; process.StartInfo.FileName = "xdg-open"; }
                 process.Start();
                 this.lbl_attente.Visible = false;
             } catch (Exception exception)
