@@ -144,12 +144,12 @@ namespace medicus
 		{
 			try
 			{
-				var electedrowindex = lst_contact.CurrentRow.Index;
+				var selectedrowindex = lst_contact.CurrentRow.Index;
 				// Relies on the grid columns being in the order id, name, email, type.
-				txt_id_cnt.Text = lst_contact.Rows[electedrowindex].Cells[0].Value.ToString();
-				txt_nom_prenom.Text = lst_contact.Rows[electedrowindex].Cells[1].Value.ToString();
-				txt_email.Text = lst_contact.Rows[electedrowindex].Cells[2].Value.ToString();
-				txt_type_cnt.Text = lst_contact.Rows[electedrowindex].Cells[3].Value.ToString();
+				txt_id_cnt.Text = lst_contact.Rows[selectedrowindex].Cells[0].Value.ToString();
+				txt_nom_prenom.Text = lst_contact.Rows[selectedrowindex].Cells[1].Value.ToString();
+				txt_email.Text = lst_contact.Rows[selectedrowindex].Cells[2].Value.ToString();
+				txt_type_cnt.Text = lst_contact.Rows[selectedrowindex].Cells[3].Value.ToString();
 				// Only a row click sets Email_ret, which the calling window reads.
 				Email_ret = txt_email.Text;
 			}

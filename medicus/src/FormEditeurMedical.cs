@@ -589,7 +589,6 @@ namespace medicus
 			try
 			{
 				DataSet ds1;
-				System.Data.DataTable Req = new System.Data.DataTable();
 
 				// Row columns are read by index: 4 is the prescription number, 5 its date, 2 and 3
 				// the line text. The header comes from the first row only. With no rows the text
@@ -698,7 +697,6 @@ namespace medicus
 			{
                
 				DataSet ds1;
-				System.Data.DataTable Req = new System.Data.DataTable();
 
 				// Same layout as the prescription query, but the columns are 3 for the number, 4
 				// for the date and 2 for the line. The result line is always appended, so the
@@ -800,7 +798,6 @@ namespace medicus
 			try
 			{
 				Choixfile.InitialDirectory = Directory.GetCurrentDirectory() + "\\model\\";
-				int Nomlongeur = 0;
 				Choixfile.Filter = "Modèle |*.RTF";
 
 				Choixfile.FileName = "";
@@ -808,7 +805,6 @@ namespace medicus
 
 				Choixfile.ShowDialog();
 				zone.LoadFile(Choixfile.FileName);
-				Nomlongeur = Choixfile.InitialDirectory.Length;
 				// The model name is the file name without its folder and extension:
 				// C:\app\model\lettre.rtf gives "lettre", wherever the file was picked.
 				model_sortie = Path.GetFileNameWithoutExtension(Choixfile.FileName);
@@ -833,7 +829,6 @@ namespace medicus
 
 
 				DataSet ds1;
-				System.Data.DataTable Req = new System.Data.DataTable();
 
 				ds1 = Data.OrdreSqlDataSet("Select * From Req_Ligne_Examen_Rad Where id_pat=" + id_pat_mem.ToString() + " and id_ex_rad=" + id_exam_mem.ToString());
 				DataRow[] tabligne = ds1.Tables[0].Select();
@@ -853,7 +848,7 @@ namespace medicus
 				x.Id_ex_rad = id_exam_mem;
 				Data.RechercheId(x);
 				Clipboard.SetText(Entete + Texte + "Résultat de l'Examen :" + x.Resultat_ex_rad + "\n\r");
-				zone.SelectedText = Clipboard.GetText().ToString();
+				zone.SelectedText = Clipboard.GetText();
 
 				x = null;
 
@@ -872,7 +867,7 @@ namespace medicus
 			try
 			{
 				//récupérer le praticien
-				long praticien_total=0;
+				long id_praticien=0;
 			    // parametre.xml is read relative to the current directory. If several MEDECIN
 			    // elements exist, the last one wins. If none exists, practitioner 0 is looked up.
 			    // A missing valeur attribute makes long.Parse throw, which the catch reports.
@@ -885,7 +880,7 @@ namespace medicus
 					{
 						if (lecteur.Name == "MEDECIN")
 						{
-							praticien_total = long.Parse(lecteur.GetAttribute("valeur"));
+							id_praticien = long.Parse(lecteur.GetAttribute("valeur"));
 						}
 					}
 
@@ -893,7 +888,7 @@ namespace medicus
 				lecteur.Close();
 
 				Praticien p = new Praticien();
-				p.Id_pra = praticien_total;
+				p.Id_pra = id_praticien;
 				Data.RechercheId(p);
 				string Texte = "";
 				Texte = Texte +  "\t" + p.Nom_pra + "\n\r";

@@ -324,7 +324,6 @@ namespace medicus
 			try
 			{
 				DataSet Es = new DataSet();
-				DataTable Et = new DataTable();
 
 				Es = Data.ListeDataSet("ligne_bordereau");
 
@@ -565,7 +564,7 @@ namespace medicus
 
 				XmlNode totlettre = xmlDoc.CreateElement("totlettre");
 				// The amount in words is built from the number text in the current culture.
-				totlettre.InnerText = SingletonFonction.Instance.formatlit((Montant.ToString()), "Dirhams", "Centimes");
+				totlettre.InnerText = SingletonFonction.Instance.formatlit(Montant.ToString(), "Dirhams", "Centimes");
 				Totaux.AppendChild(totlettre);
 
 				XmlNode totnet = xmlDoc.CreateElement("totnet");
@@ -594,10 +593,10 @@ namespace medicus
 
 				Data.AfficherMessage("Fichier XML généré avec succès", "inf");
 				// Transformation du fichier  .xml  en  .fo avec la feuille de style bordereau.xsl
-				XslCompiledTransform maccess = new XslCompiledTransform();
-				maccess.Load("bordereau.xsl");
+				XslCompiledTransform xslt = new XslCompiledTransform();
+				xslt.Load("bordereau.xsl");
 
-				maccess.Transform("exportPDF.xml", "exportPDF.fo");
+				xslt.Transform("exportPDF.xml", "exportPDF.fo");
 
 				Fonet.FonetDriver generator = Fonet.FonetDriver.Make();
 				// generation du PDF

@@ -325,7 +325,7 @@ namespace medicus
 					XmlNode myligne=exp.CreateElement("ligne");
 					mydoc.AppendChild(myligne);
 					XmlNode myrdv=exp.CreateElement("myrdv");
-					myrdv.InnerText=lst_rdv.Rows[i].Cells[1].Value.ToString().ToString();
+					myrdv.InnerText=lst_rdv.Rows[i].Cells[1].Value.ToString();
 					
 					myligne.AppendChild(myrdv);
 					XmlNode mypat=exp.CreateElement("mypat");

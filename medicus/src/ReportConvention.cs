@@ -38,7 +38,7 @@ namespace medicus
 				Data.AfficherMessage(ex.Message,"err");
 			}
 		}
-		void Btn_groupe_entiteClick(object sender, EventArgs e)
+		void Btn_det_convClick(object sender, EventArgs e)
 		{
 			try
 			{
@@ -273,7 +273,7 @@ namespace medicus
 			this.btn_det_conv.TabIndex = 88;
 			this.btn_det_conv.Text = "Détail";
 			this.btn_det_conv.UseVisualStyleBackColor = true;
-			this.btn_det_conv.Click += new System.EventHandler(this.Btn_groupe_entiteClick);
+			this.btn_det_conv.Click += new System.EventHandler(this.Btn_det_convClick);
 			// 
 			// btn_imprimer
 			// 
