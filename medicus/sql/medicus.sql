@@ -449,24 +449,14 @@ INSERT INTO profil VALUES (1, 'Administrateur');
 INSERT INTO profil_tache SELECT 1, id_tache FROM tache;
 INSERT INTO utilisateur VALUES (1, 'Administrateur', 'admin', 'admin', 1);
 
--- Issue 3 (habilitations, configuration)
-
--- Issue 4 (référentiel)
-
--- Issue 5 (médicaments, analyses, modèles)
-
--- Issue 6 (dossier médical)
-
--- Issue 7 (rendez-vous)
-
--- Issue 8 (prestations, bordereaux, factures)
+-- Prestations, bordereaux, factures
 CREATE VIEW req_prestation AS
     SELECT pr.id_prest, pr.date_prest, pr.id_pat, p.identifiant, p.nom_prenom, pr.id_act, a.libelle_act, pr.tarif_prest,
            pr.bus_prest, pr.doc_ref_prest, pr.pec_prest
     FROM prestation pr JOIN patient p ON p.id_pat = pr.id_pat JOIN acte a ON a.id_act = pr.id_act
     ORDER BY pr.date_prest DESC, pr.id_prest DESC;
 
--- Issue 9 (contrôles, virements, reports)
+-- Contrôles, virements, reports
 
 -- Lines of bordereaux and consultation invoices, with the organisme that settles them (FormVirement)
 CREATE VIEW req_ligne_virement AS

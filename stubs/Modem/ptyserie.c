@@ -2,7 +2,7 @@
  * SerialPort.Open reads and sets the port's modem lines (DTR, RTS) with ioctl TIOCMGET / TIOCMSET.
  * A pseudo-terminal has no such lines: the kernel answers ENOTTY and Mono 6.8 gives up with
  * "Inappropriate ioctl for device". Preloaded into mono (LD_PRELOAD=stubs/Modem/bin/ptyserie.so,
- * built by modem.sh), this library answers those calls as a port whose lines are all down. */
+ * built by preload.sh), this library answers those calls as a port whose lines are all down. */
 #define _GNU_SOURCE
 #include <dlfcn.h>
 #include <errno.h>

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace medicus.Tests
 {
-    /// <summary>Billing data for the issue 9 screens, and a grid row click as a user makes it.</summary>
+    /// <summary>Billing data for the control, transfer, public invoice and report screens, and a grid row click as a user makes it.</summary>
     static class Facturation
     {
         public static void Charger()

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace medicus.Tests
 {
-    /// <summary>Issue 5: medicines, dosages, analyses, templates, radiology and contacts.</summary>
+    /// <summary>Medicines, dosages, analyses, templates, radiology and contacts.</summary>
     public class MedicamentTests
     {
         static DataGridView Grille(Form f, string name)

@@ -12,7 +12,7 @@ namespace medicus.Tests
 {
     /// <summary>
     /// FormRdv and FormSalleAttente: only the jobs that run on PostgreSQL (the screens' MS Access
-    /// statements, DELETE * and #date#, are refused; see the report).
+    /// statements, DELETE * and #date#, are refused).
     /// </summary>
     public class RdvTests
     {
